@@ -1,0 +1,190 @@
+using Acr.UserDialogs;
+using IxvoRix.ServicesHelper;
+using ZenleRo;
+using ZenleRo.Models.Repository;
+using System;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+
+namespace IxvoRix.IxvorixSdk.Tsc
+{
+    /// <summary>
+    /// Static facade over App.tscSdk, which must be assigned before any call.
+    /// </summary>
+    public static class TscSdkManager
+    {
+
+        public static Task Connect(string port)
+        {
+            return App.tscSdk.Connect(port);
+        }
+
+        public static Task Disconnect()
+        {
+            return App.tscSdk.Disconnect();
+        }
+
+        /// <summary>
+        /// Uses the port last passed to Connect; Port stays null until Connect has run.
+        /// </summary>
+        public static Task Print(string data)
+        {
+            return App.tscSdk.Write(data, App.tscSdk.Port);
+        }
+
+        public static Task Test()
+        {
+            return App.tscSdk.TestPrint(App.tscSdk.Port);
+        }
+
+        /// <summary>
+        /// Loads the named template rows, fills their tokens and prints them as one label. Returns
+        /// false when the scheme has no rows or anything throws. barkodYazdir is never read.
+        /// </summary>
+        public static async Task<bool> EtiketYazdir(string schemeName, string port, string urunAdi, string urunFiyat, string birimFiyat, DateTime tarih, string barkod, string kdvAciklama, string mensei = "TÜRKİYE", string paraBirimi = "₺",bool barkodYazdir = true)
+        {
+            try
+            {
+                var repository = new SqliteTscPrinter();
+                var shemes = await repository.GetScheme(schemeName);
+                if (shemes.Count > 0)
+                {
+                    int W = 60, H = 30;
+                    foreach (var item in shemes)
+                    {
+                        // Tokens are replaced in this order. A value that itself contains a later
+                        // token is replaced again. A null value just removes its token. A null
+                        // item.Text throws and ends in false.
+                        item.Text = item.Text.Replace("<urunadi>", urunAdi)
+                                             .Replace("<barcode>", barkod)
+                                             .Replace("<urunfiyat>", urunFiyat)
+                                             .Replace("<parabirimi>", paraBirimi)
+                                             .Replace("<tarih>", tarih.ToShortDateString())
+                                             .Replace("<tarih_saat>", tarih.ToString())
+                                             .Replace("<kdv>", kdvAciklama)
+                                             .Replace("<mensei>", mensei)
+                                             .Replace("<birimfiyat>", birimFiyat);
+                        // The label size comes from the last row, so every row of a scheme should
+                        // carry the same W and H. The loop runs at least once, so the 60 x 30
+                        // start values are always overwritten.
+                        W = item.W;
+                        H = item.H;
+                    }
+
+
+                    // The loading dialog is disposed when the block exits, including on return.
+                    using (var dialog = UserDialogs.Instance.Loading("", null, null, true))
+                    {
+                        dialog.Title = "Cihaza bağlanılıyor";
+                        // These short delays yield so the dialog title can redraw before the
+                        // blocking Bluetooth calls.
+                        await Task.Delay(10);
+                        if (!App.tscSdk.IsConnected)
+                        {
+                            var result = await App.tscSdk.Connect(port);
+                            // A failed connect only shows an alert. Printing continues, and
+                            // TransactionStart tries openport again.
+                            if (!result)
+                            {
+                                await Xamarin.Forms.Application.Current.MainPage.DisplayAlert("Ixvorix50", "Bluetooth Bağlantısı Yapılamadı!", "Tamam");
+                            }
+                        }
+                        dialog.Title = "Yazdırılıyor..";
+                        await Task.Delay(10);
+                        // Setup is re-sent even if a transaction is already flagged, so every
+                        // label starts from a cleared buffer.
+                        App.tscSdk.TransactionStart(port, W, H);
+                        foreach (var item in shemes)
+                        {
+                            await App.tscSdk.Write(item, port);
+                        }
+
+                        App.tscSdk.TransactionEnd();
+                        dialog.Title = "Yazdırma işlemi tamamlanıyor";
+                        await Task.Delay(10);
+                        // When BraviNix.clsGenel._btAutoConn is true the port stays open for the
+                        // next label. Otherwise Disconnect also clears the transaction flag.
+                        if (!BraviNix.clsGenel._btAutoConn)
+                        {
+                            await App.tscSdk.Disconnect();
+                            await Task.Delay(10);
+                        }
+                        
+                        return true;
+                    }
+                }
+                return false;
+            }
+            catch(Exception ex)
+            {
+                System.Console.WriteLine(ex.Message);
+                return false;
+            }
+        }
+        /// <summary>
+        /// Same flow without a dialog or alert. A failed Connect is ignored, and the method always
+        /// disconnects regardless of _btAutoConn.
+        /// </summary>
+        public static async Task<bool> EtiketYazdirLoadingNo(string schemeName, string port, string urunAdi, string urunFiyat, string birimFiyat, DateTime tarih, string barkod, string kdvAciklama, string mensei = "TÜRKİYE", string paraBirimi = "₺", bool barkodYazdir = true)
+        {
+            try
+            {
+                var repository = new SqliteTscPrinter();
+                var shemes = await repository.GetScheme(schemeName);
+                if (shemes.Count > 0)
+                {
+                    int W = 60, H = 30;
+                    foreach (var item in shemes)
+                    {
+                        item.Text = item.Text.Replace("<urunadi>", urunAdi)
+                                             .Replace("<barcode>", barkod)
+                                             .Replace("<urunfiyat>", urunFiyat)
+                                             .Replace("<parabirimi>", paraBirimi)
+                                             .Replace("<tarih>", tarih.ToShortDateString())
+                                             .Replace("<tarih_saat>", tarih.ToString())
+                                             .Replace("<kdv>", kdvAciklama)
+                                             .Replace("<mensei>", mensei)
+                                             .Replace("<birimfiyat>", birimFiyat);
+                        W = item.W;
+                        H = item.H;
+                    }
+
+                    
+                    await Task.Delay(10);
+                    if (!App.tscSdk.IsConnected)
+                    {
+                        await App.tscSdk.Connect(port);  
+                    }
+                    await Task.Delay(10);
+                    App.tscSdk.TransactionStart(port, W, H);
+                    foreach (var item in shemes)
+                    {
+                        await App.tscSdk.Write(item, port);
+                    }
+
+                    App.tscSdk.TransactionEnd();
+                    
+                    await App.tscSdk.Disconnect();
+                    await Task.Delay(10);
+                    return true;
+                }
+                return false;
+            }
+            catch (Exception ex)
+            {
+                System.Console.WriteLine(ex.Message);
+                return false;
+            }
+        }
+
+        public static async Task<bool> EtiketYazdir(string port, string urunAdi, string barkod, string urunFiyat, string tarih, string birimFiyat, string mensei,bool barkodYazdir = true)
+        {
+            return false;
+        }
+
+        public static async Task<bool> EtiketYazdirUK(string port, string urunAdi, string barkod, string urunFiyat, string tarih, string birimFiyat, string mensei,bool barkodYazdir = true)
+        {
+            return false;
+        }
+    }
+}

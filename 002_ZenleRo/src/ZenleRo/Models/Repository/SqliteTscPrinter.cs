@@ -1,0 +1,81 @@
+using ZenleRo.Models.Database;
+using ZenleRo.Models.Tables;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace ZenleRo.Models.Repository
+{
+    /// <summary>
+    /// Stores TSC label templates. A template is the set of rows sharing one SchemeName, and each
+    /// row is one element.
+    /// </summary>
+    class SqliteTscPrinter : _SqliteManager
+    {
+        #region Base Methods
+
+        public SqliteTscPrinter() : base()
+        {
+        }
+
+        public Task<List<TblTscPrinter>> GetAllModelListAsync()
+        {
+            return database.Table<TblTscPrinter>().ToListAsync();
+        }
+
+        public async Task<List<string>> GetSchemes()
+        {
+            // Loads the whole table and takes the distinct names in memory, blocking on .Result.
+            // Names that differ only in case stay separate.
+            List<string> scheme_list = (from x in GetAllModelListAsync().Result select x.SchemeName).Distinct().ToList();
+            return scheme_list;
+        }
+
+        public Task<List<TblTscPrinter>> GetScheme(string schemeName)
+        {
+            // Returns every element row of one template, or an empty list for an unknown name.
+            return database.Table<TblTscPrinter>().Where(x => x.SchemeName == schemeName).ToListAsync();
+        }
+
+        public Task<TblTscPrinter> GetModelAsync(int Id)
+        {
+            return database.Table<TblTscPrinter>().Where(i => i.Id == Id).FirstOrDefaultAsync();
+        }
+
+        public Task<TblTscPrinter> GetModelAsync(string schemeName, string itemName)
+        {
+            // SchemeName and Name together pick one element. Only the first match is returned.
+            return database.Table<TblTscPrinter>().Where(i => i.SchemeName == schemeName && i.Name == itemName).FirstOrDefaultAsync();
+        }
+
+        public Task<int> SaveModelAsync(TblTscPrinter p)
+        {
+            // An Id of 0 inserts the element. Any other Id updates it.
+            if (p.Id == 0)
+                return database.InsertAsync(p);
+            else
+                return database.UpdateAsync(p);
+        }
+
+        public Task<int> DeleteModelAsync(TblTscPrinter p)
+        {
+            return database.DeleteAsync(p);
+        }
+
+        public async Task<int> DeleteModelAsync(int Id)
+        {
+            var silinecekKayit = await GetModelAsync(Id);
+            return await DeleteModelAsync(silinecekKayit);
+
+        }
+
+        public async Task<int> DeleteAllAsync()
+        {
+            // Removes the elements of every template, not just one scheme.
+            return await database.DeleteAllAsync<TblTscPrinter>();
+        }
+
+        #endregion
+    }
+}
