@@ -67,6 +67,9 @@ namespace Android.Bluetooth
         public ParcelUuid[] GetUuids() => new[] { new ParcelUuid(Java.Util.UUID.FromString(BluetoothAdapter.SerialPortUuid)) };
 
         public BluetoothSocket CreateRfcommSocketToServiceRecord(Java.Util.UUID uuid) => new BluetoothSocket(this);
+
+        /// <summary>Starts bonding; false, as on a phone, for a device already bonded (every device here is).</summary>
+        public bool CreateBond() => !BluetoothAdapter.DefaultAdapter.BondedDevices.Any(d => d.Address == Address);
     }
 
     [Register("android/bluetooth/BluetoothSocket", DoNotGenerateAcw = true)]

@@ -298,7 +298,7 @@ namespace Com.Sewoo.Jpos.Printer {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sewoo.jpos.printer']/class[@name='ZPLPrinter']/method[@name='getEmulation' and count(parameter)=0]"
-		public virtual int Emulation {
+		public virtual unsafe int Emulation {
 			// The third Register argument names the connector GetGetEmulationHandler, which links
 			// getEmulation to the callback path for subclasses.
 			[Register ("getEmulation", "()I", "GetGetEmulationHandler")]
@@ -312,7 +312,7 @@ namespace Com.Sewoo.Jpos.Printer {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sewoo.jpos.printer']/class[@name='ZPLPrinter']/method[@name='getModel' and count(parameter)=0]"
-		public virtual int Model {
+		public virtual unsafe int Model {
 			// Ties getModel, with signature "()I", to its connector, in the same way as for
 			// Emulation.
 			[Register ("getModel", "()I", "GetGetModelHandler")]
