@@ -7,7 +7,7 @@ using System.Text;
 
 namespace BraviNix
 {
-    static class clsGenel
+    public static class clsGenel
     {
         public static string Secilen = "";
         public static string _btDevice = "";
@@ -18,6 +18,7 @@ namespace BraviNix
         public static string _clientId = "";
         public static string _clientSecret = "";
         public static List<string> MasterList = new List<string>();
+        public static double _FontSize20 = 20;
 
         /// <summary>
         /// The stored text is parsed again on every read, so each caller gets a new list. For

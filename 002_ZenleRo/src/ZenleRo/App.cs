@@ -6,7 +6,6 @@ using IxvoRix.IxvorixSdk.Zebra;
 using ZenleRo.Helper;
 using ZenleRo.Languages;
 using ZenleRo.Models;
-using ZenleRo.Models.Abstract;
 using ZenleRo.Models.Database;
 using ZenleRo.Models.Repository;
 using ZenleRo.Models.Tables;
@@ -43,7 +42,7 @@ namespace ZenleRo
         {
             get
             {
-                return "https://api.dravevan.com/";
+                return Environment.GetEnvironmentVariable("DRAVEVAN_API_URL") ?? "https://api.dravevan.com/";
 
             }
         }

@@ -1,5 +1,4 @@
 using BraviNix;
-using Ixvorix.Android.SdkClient;
 using IxvoRix.Bluetooth;
 using IxvoRix.Bluetooth.Model;
 using IxvoRix.IxvorixSdk.Models;
@@ -8,7 +7,6 @@ using ZenleRo.Languages;
 using ZenleRo.Models;
 using ZenleRo.Models.Repository;
 using ZenleRo.Models.Tables;
-using ZenleRo.Resources;
 using ZenleRo.Views;
 using ElbeBex.ServicesHelper;
 using Newtonsoft.Json;

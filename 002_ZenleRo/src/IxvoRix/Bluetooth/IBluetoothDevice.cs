@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 
 namespace IxvoRix.Bluetooth
@@ -31,5 +33,22 @@ namespace IxvoRix.Bluetooth
 		/// Pairs with the device.
 		/// </summary>
 		Task Pair();
+	}
+
+	/// <summary>
+	/// A paired device with the service UUIDs it reported, over which text can be sent.
+	/// </summary>
+	public interface IBluetoothDevice
+	{
+		string Name { get; set; }
+		string Address { get; set; }
+		BluetoothDeviceType Type { get; set; }
+		List<Guid> UniqueIdentifiers { get; }
+		/// <summary>
+		/// Opens an RFCOMM connection to the device.
+		/// </summary>
+		Task Connect(int port);
+		Task Write(string message);
+		Task Disconnect();
 	}
 }

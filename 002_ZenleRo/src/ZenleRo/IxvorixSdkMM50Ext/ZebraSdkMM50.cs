@@ -1,6 +1,5 @@
 using IxvoRix.IxvorixSdk.Zebra;
 using ZenleRo;
-using ZenleRo.IxvorixService.Services;
 using ZenleRo.Models.Repository;
 using ZenleRo.Models.Tables;
 using ZenleRo.Utility;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Xamarin.Forms;
-using ZenleRo.IxvorixService.Services;
 using ZenleRo.Models.Tables;
 
 namespace ZenleRo.Utility

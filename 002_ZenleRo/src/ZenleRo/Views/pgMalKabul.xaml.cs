@@ -14,7 +14,6 @@ namespace ZenleRo.Views
     /// pgMalKabul
     /// </summary>
     [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    [global::Xamarin.Forms.Xaml.XamlFilePathAttribute("C:\\ZalvetorWork\\ElsaTix\\ZenleRo\\ZenleRo\\Views\\pgMalKabul.xaml")]
     public partial class pgMalKabul : global::Xamarin.Forms.ContentPage
     {
         
@@ -24,42 +23,6 @@ namespace ZenleRo.Views
         public static string PgMalKabul_LstHareket_Title = "İşlem Listesi";
         
         public static string PgMalKabul_LstHareket_ItemDelete = "Sil";
-
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private global::Xamarin.Forms.Grid gridHeader;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private global::Xamarin.Forms.Button btnBack;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private global::Xamarin.Forms.Label lblTitle;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private global::Xamarin.Forms.Button btnBekle;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private global::Xamarin.Forms.Button btnListele;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private global::Xamarin.Forms.Label lblInfo;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private global::Xamarin.Forms.Label lblDosya_Adi;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private global::Xamarin.Forms.Entry textDosya_Adi;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private global::Xamarin.Forms.Button btnOnay;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private global::Xamarin.Forms.ListView lstHareket;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private global::Xamarin.Forms.Label lblIslemlerTitle;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private global::Xamarin.Forms.StackLayout stFooter;
 
         private void LanguageLoad() {
             this.lblTitle.Text = this.Title = this.appLanguage.Shared_AppName;
@@ -229,7 +192,7 @@ namespace ZenleRo.Views
                             await tHareketI.DeleteModelAsync(i.ID);
                         }
 
-                        await tHareket.DeleteModelAsync(btn.CommandParameter.ToString().IsVal());
+                        await tHareket.DeleteModelAsync(clsGenel.IsVal(btn.CommandParameter.ToString()));
                         // The list reloads with the default filter, so it falls back to open
                         // documents even if all documents were shown before deleting.
                         HareketListesiYukle();

@@ -43,10 +43,10 @@ namespace ZenleRo.Views
         public static string ItemAdet { get; set; }
         public static string ItemPrice { get; set; }
 
-        readonly IAppLanguage appLanguage = LocalizationResourceManager.Current.CurrentLanguage;
+        readonly IAppLanguage appLanguage = DependencyService.Get<IAppLanguage>();
         void LanguageLoad()
         {
-            Title = appLanguage.Settings_TransferToMyasoft_Title;
+            Title = appLanguage.Settings_TransferToDrabedor_Title;
             lblBarkod.Text = appLanguage.PgMalKabulGirisi_lblBarkod;
             textBarkod.Placeholder = appLanguage.PgMalKabulGirisi_textBarkod;
             lblMiktar.Text = appLanguage.PgMalKabulGirisi_lblMiktar;
@@ -407,7 +407,7 @@ namespace ZenleRo.Views
                             nHareket.ACIKLAMA = DosyaAdi;
                             nHareket.AKTARILDI = false;
                             nHareket.CIHAZNO = Environment.MachineName ?? "";
-                            nHareket.LOKASYONNO = lKodu.IsVal();
+                            nHareket.LOKASYONNO = clsGenel.IsVal(lKodu);
                             nHareket.TARIH = now;
                             nHareket.TIPI = DosyaAdi.Substring(0, 2);
                             var sonuc = await tHareket.SaveModelAsync(nHareket);

@@ -6,6 +6,8 @@ using System;
 using System.IO;
 using System.Net;
 
+[assembly: Xamarin.Forms.Dependency(typeof(DorriRia.Droid.Update.AppUpdateService))]
+
 namespace DorriRia.Droid.Update
 {
     public class AppUpdateService: IUpdate
@@ -88,6 +90,22 @@ namespace DorriRia.Droid.Update
                     Xamarin.Forms.Forms.Context.StartActivity(intent);
                 }
                 Sonuc = true;
+            }
+            catch (Exception ex)
+            {
+                Log.Info(ex.Source, ex.Message);
+                Sonuc = false;
+            }
+            return Sonuc;
+        }
+
+        public bool Delete(string FileAdsress)
+        {
+            bool Sonuc = false;
+            try
+            {
+                File.Delete(FileAdsress);
+                Sonuc = !File.Exists(FileAdsress);
             }
             catch (Exception ex)
             {

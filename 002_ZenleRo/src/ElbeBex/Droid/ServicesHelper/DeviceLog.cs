@@ -1,5 +1,7 @@
 using ElbeBex.ServicesHelper;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ElbeBex.Droid.ServicesHelper.DeviceLog))]
+
 namespace ElbeBex.Droid.ServicesHelper
 {
     public class DeviceLog : IDeviceLog

@@ -3,6 +3,8 @@ using Android.Views.InputMethods;
 using ElbeBex.ServicesHelper;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ElbeBex.Droid.ServicesHelper.DroidKeyboardHelper))]
+
 namespace ElbeBex.Droid.ServicesHelper
 {
     class DroidKeyboardHelper : IKeyboard

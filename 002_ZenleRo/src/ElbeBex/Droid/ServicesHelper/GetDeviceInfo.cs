@@ -7,6 +7,8 @@ using System.Globalization;
 using System.IO;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ElbeBex.Droid.ServicesHelper.GetDeviceInfo))]
+
 namespace ElbeBex.Droid.ServicesHelper
 {
     public class GetDeviceInfo : ICihaz

@@ -4,8 +4,6 @@ using Android.OS;
 using Android.Widget;
 using Com.Sewoo.Port.Android;
 using Com.Sewoo.Request.Android;
-using Com.Sewoo.RequestThread.Android;
-using Com.Sewoo.JNI.Android;
 using Android.Graphics;
 using Android.Util;
 using Android.Runtime;

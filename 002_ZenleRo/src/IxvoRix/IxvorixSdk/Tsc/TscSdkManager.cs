@@ -2,6 +2,7 @@ using Acr.UserDialogs;
 using IxvoRix.ServicesHelper;
 using ZenleRo;
 using ZenleRo.Models.Repository;
+using ZenleRo.Models.Tables;
 using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;
@@ -177,14 +178,75 @@ namespace IxvoRix.IxvorixSdk.Tsc
             }
         }
 
+        /// <summary>
+        /// Prints the built-in "ETIKET" template of TscPrintItemScheme.Schemes. barkodYazdir false
+        /// leaves the barcode out.
+        /// </summary>
         public static async Task<bool> EtiketYazdir(string port, string urunAdi, string barkod, string urunFiyat, string tarih, string birimFiyat, string mensei,bool barkodYazdir = true)
         {
-            return false;
+            return await SemaYazdir("ETIKET", port, urunAdi, barkod, urunFiyat, $"T: {tarih}-B.F: {birimFiyat}", $"Fiyatlara KDV dahildir. Menşei: {mensei}", barkodYazdir);
         }
 
+        /// <summary>
+        /// Prints the built-in "ETIKET_UK" template of TscPrintItemScheme.Schemes.
+        /// </summary>
         public static async Task<bool> EtiketYazdirUK(string port, string urunAdi, string barkod, string urunFiyat, string tarih, string birimFiyat, string mensei,bool barkodYazdir = true)
         {
-            return false;
+            return await SemaYazdir("ETIKET_UK", port, urunAdi, barkod, urunFiyat, $"{tarih} UNIT PRICE: {birimFiyat}", $"VAT included. Origin: {mensei}", barkodYazdir);
+        }
+
+        /// <summary>
+        /// Fills the tokens of a built-in template and prints it as one 60 x 40 label. App.tscSdk
+        /// is taken from DependencyService when not yet set. Returns false when anything throws.
+        /// </summary>
+        private static async Task<bool> SemaYazdir(string schemeName, string port, string urunAdi, string barkod, string urunFiyat, string tarihBirimFiyat, string kdvMensei, bool barkodYazdir)
+        {
+            try
+            {
+                if (App.tscSdk == null)
+                {
+                    App.tscSdk = DependencyService.Get<ITscSdk>();
+                }
+                var scheme = TscPrintItemScheme.Schemes.Find(x => x.Name == schemeName);
+                if (!App.tscSdk.IsConnected)
+                {
+                    await App.tscSdk.Connect(port);
+                }
+                App.tscSdk.TransactionStart(port);
+                foreach (var item in scheme.Items)
+                {
+                    if (item.Type == TscPrintItem.PrintType_Barkod && !barkodYazdir)
+                    {
+                        continue;
+                    }
+                    // Text rows take Size as the font, barcode rows as the height.
+                    await App.tscSdk.Write(new TblTscPrinter
+                    {
+                        Type = item.Type,
+                        Name = item.Name,
+                        X = item.Left,
+                        Y = item.Top,
+                        Size = item.Size.ToString(),
+                        Height = item.Size,
+                        Text = item.Text.Replace("<urunadi>", urunAdi)
+                                        .Replace("<barcode>", barkod)
+                                        .Replace("<urunfiyat>", urunFiyat)
+                                        .Replace("<tarih-birimfiyat>", tarihBirimFiyat)
+                                        .Replace("<kdv-mensei>", kdvMensei)
+                    }, port);
+                }
+                App.tscSdk.TransactionEnd();
+                if (!BraviNix.clsGenel._btAutoConn)
+                {
+                    await App.tscSdk.Disconnect();
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                System.Console.WriteLine(ex.Message);
+                return false;
+            }
         }
     }
 }

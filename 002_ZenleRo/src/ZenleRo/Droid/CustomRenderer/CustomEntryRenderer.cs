@@ -12,6 +12,8 @@ using System.Globalization;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(ZenleRo.Helper.CustomEntry), typeof(CustomEntryRenderer))]
+
 namespace ZenleRo.Droid.CustomRenderer
 {
     public class CustomEntryRenderer : EntryRenderer

@@ -26,6 +26,8 @@ using System.Runtime.ExceptionServices;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ZenleRo.Droid.ServicesHelper.TscSdkDependency))]
+
 namespace ZenleRo.Droid.ServicesHelper
 {
     /// <summary>

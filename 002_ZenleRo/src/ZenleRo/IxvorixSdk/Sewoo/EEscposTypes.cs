@@ -10,14 +10,18 @@ namespace ZenleRo.IxvorixSdk.Sewoo
     {
         public const int Text = 0;
         public const int Barcode = 1;
+        public const int Code128 = 1;
         public const int QRCode = 2;
+        public const int QrCode = 2;
         public const int Image = 3;
         public const int Space = 4;
+        public const int NewLine = 4;
         /// <summary>
         /// Items is the last type, and Max must track it. Add new types after Items and move Max to
         /// them.
         /// </summary>
         public const int Items = 5;
+        public const int PaperCut = 5;
 
         // Last Enum COunter
         private const int Max = Items;

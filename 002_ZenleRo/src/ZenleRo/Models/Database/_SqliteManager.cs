@@ -10,7 +10,7 @@ namespace ZenleRo.Models.Database
     /// </summary>
     public class _SqliteManager
     {
-        public readonly SQLiteAsyncConnection database;
+        public static SQLiteAsyncConnection database;
 
         public _SqliteManager()
         {

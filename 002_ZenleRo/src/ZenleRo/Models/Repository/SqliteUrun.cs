@@ -5,10 +5,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System;
 using ElbeBex.ServicesHelper;
-using ElbeBex.Services;
 using System.Data;
 using Xamarin.Forms;
-using ZenleRo.Models.Response;
 using System.Net.Http;
 using Newtonsoft.Json;
 
