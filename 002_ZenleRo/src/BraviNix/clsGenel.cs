@@ -13,7 +13,7 @@ namespace BraviNix
         public static string _btDevice = "";
         public static string _btDeviceMac = "";
         public static string _btDeviceCompany = "";
-        public static string _etiketDili = "Türkçe, tr";
+        public static string _etiketDili = "ETIKET TR";
         public static string _urunBirimTanimlari = "";
         public static string _clientId = "";
         public static string _clientSecret = "";
@@ -34,7 +34,7 @@ namespace BraviNix
                 {
                     try
                     {
-                        return _urunBirimTanimlari.ToLower().Replace("'", "").Replace(", ", ",").Replace(" ,", "").Trim().Split(',').ToList<string>();
+                        return _urunBirimTanimlari.ToLower().Replace("'", "").Replace(", ", ",").Replace(" ,", ",").Trim().Split(',').ToList<string>();
                     }
                     catch (Exception ex)
                     {

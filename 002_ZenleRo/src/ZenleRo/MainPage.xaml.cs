@@ -48,10 +48,10 @@ namespace ZenleRo
             try
             {
                 // DisplayAlert returns true for the accept button (Settings_BarcodeSync_Update
-                // text). When true, barcodes already stored locally are skipped and only new ones
-                // are inserted. When false, existing local rows are overwritten with the Oracle
-                // values.
-                bool atla = await DisplayAlert(appLanguage.Settings_BarcodeSync_Title, appLanguage.Settings_BarcodeSync_Message, appLanguage.Settings_BarcodeSync_Update, appLanguage.Settings_BarcodeSync_Skip);
+                // text): existing local rows are overwritten with the Oracle values. The Skip
+                // button sets atla, so barcodes already stored locally are skipped and only new
+                // ones are inserted.
+                bool atla = !await DisplayAlert(appLanguage.Settings_BarcodeSync_Title, appLanguage.Settings_BarcodeSync_Message, appLanguage.Settings_BarcodeSync_Update, appLanguage.Settings_BarcodeSync_Skip);
                 // The using block hides the loading dialog on every exit path, including
                 // exceptions.
                 using (var dialog = Acr.UserDialogs.UserDialogs.Instance.Loading(""))

@@ -65,7 +65,7 @@ namespace Android.App
             get { lock (started) return started.ToArray(); }
         }
 
-        /// <summary>True once the app has closed itself (FinishAffinity or KillProcess).</summary>
+        /// <summary>True once the app has closed itself (FinishAffinity or KillProcess); raised on every close.</summary>
         public static bool Closed { get; private set; }
 
         public static event EventHandler AppClosed;
@@ -78,8 +78,6 @@ namespace Android.App
 
         internal static void Close()
         {
-            if (Closed)
-                return;
             Closed = true;
             AppClosed?.Invoke(null, EventArgs.Empty);
         }

@@ -71,7 +71,7 @@ namespace ZenleRo.Models
                 new TblParametre(0, 13, PRMADI_BLUETOOTH, "", "Bluetooth Cihaz Adresi."),
                 new TblParametre(0, 14, PRMADI_BARCODE, "1", "Barkod Okuyucu."),
                 new TblParametre(0, 15, PRMADI_BLUETOOTH_COMPANY, "", "Bluetooth Printer Markası."),
-                new TblParametre(0, 16, PRMADI_ETIKET_DILI, "Türkçe, tr", "Etiket Dili."),
+                new TblParametre(0, 16, PRMADI_ETIKET_DILI, "ETIKET TR", "Etiket Dili."),
                 new TblParametre(0, 17, PRMADI_BLUETOOTH_AUTOCONN, "0", "Bluetooth Auto Connection"),
                 new TblParametre(0, 18, PRMADI_AYNI_BARKOD_TOPLA, "0", "Aynı Barkodun Miktarlarını Toplayın"),
                 new TblParametre(0, 19, PRMADI_URUN_BIRIM_TANIMLARI, "'adet', 'kg', 'kilogram'", "Tanımlı ürünler listelenir."),

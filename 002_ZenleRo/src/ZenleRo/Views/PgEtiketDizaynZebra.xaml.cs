@@ -154,6 +154,8 @@ namespace ZenleRo.Views
 
         private async void BtnSavePageSize_Clicked(object sender, EventArgs e)
         {
+            // A new scheme takes the name typed in textSemaAdi; an existing one shows its own.
+            scheme = textSemaAdi.Text;
             // Empty text is rejected before conversion because Convert.ToInt32 throws
             // FormatException on "".
             if (string.IsNullOrEmpty(textPageWidth.Text) || string.IsNullOrEmpty(textPageHeight.Text))
@@ -171,7 +173,7 @@ namespace ZenleRo.Views
             zebraPrinter = await sqliteZebraPrinter.GetModelAsync(scheme, "pageBegin");
             if (zebraPrinter == null)
             {
-                zebraPrinter = new TblZebraPrinter("ETIKET TR", "pageBegin", Convert.ToInt32(textPageWidth.Text), Convert.ToInt32(textPageHeight.Text));
+                zebraPrinter = new TblZebraPrinter(scheme, "pageBegin", Convert.ToInt32(textPageWidth.Text), Convert.ToInt32(textPageHeight.Text));
             }
             else
             {
@@ -223,6 +225,7 @@ namespace ZenleRo.Views
         /// </summary>
         private async void BtnSaveItem_Clicked(object sender, EventArgs e)
         {
+            scheme = textSemaAdi.Text;
             if (pickerType.SelectedItem == null)
             {
                 await DisplayAlert("", "Kontrol Tipini Seçin", "Tamam");

@@ -133,12 +133,12 @@ namespace ZenleRo.Views
             {
                 SqliteParametre sqlParam = new SqliteParametre();
                 var param = await sqlParam.GetModelAsync(16);
-                // The label language comes from parameter 16 and falls back to "Türkçe, tr" when
+                // The label language comes from parameter 16 and falls back to "ETIKET TR" when
                 // its value is empty. The TSC and Zebra currency lookups key on it.
                 clsGenel._etiketDili = param.Param_Deger;
                 if (string.IsNullOrEmpty(param.Param_Deger))
                 {
-                    clsGenel._etiketDili = "Türkçe, tr";
+                    clsGenel._etiketDili = "ETIKET TR";
                 }
                 if (clsGenel._btDeviceCompany == BluetoothCompany.SEWOO)
                 {
@@ -186,6 +186,7 @@ namespace ZenleRo.Views
             await Task.Delay(10);
             // This local holds the connection result and shadows the islem field, which this
             // method leaves unchanged.
+            App.sewooSdk ??= DependencyService.Get<IxvoRix.IxvorixSdk.Sewoo.ISewooSdk>();
             bool islem = await App.sewooSdk.Connect(clsGenel._btDeviceMac);
             if (islem)
             {
@@ -215,6 +216,7 @@ namespace ZenleRo.Views
         {
             try
             {
+                App.tscSdk ??= DependencyService.Get<IxvoRix.IxvorixSdk.Tsc.ITscSdk>();
                 var devList = App.tscSdk.GetDeviceList();
                 if (devList.ToList().Count > 0)
                 {
@@ -262,6 +264,7 @@ namespace ZenleRo.Views
         {
             try
             {
+                App.zebraSdk ??= new IxvoRix.IxvorixSdk.Zebra.ZebraSdkManager();
                 var devList = App.zebraSdk.GetDeviceList();
                 if (devList.ToList().Count > 0)
                 {

@@ -48,13 +48,13 @@ namespace ZenleRo.Views
         private void btnMI_StokGetir_Clicked(object sender, EventArgs e)
         {
             // The push is started but not awaited, and the popup is closed right after.
-            Navigation.PushAsync(new pgStokGetir());
+            mainPage.Navigation.PushAsync(new pgStokGetir());
             PopupPageClose();
         }
 
         private void btnMI_HareketGonder_Clicked(object sender, EventArgs e)
         {
-            Navigation.PushAsync(new pgHareketGonder());
+            mainPage.Navigation.PushAsync(new pgHareketGonder());
             PopupPageClose();
         }
 
@@ -112,7 +112,7 @@ namespace ZenleRo.Views
 
         private void btnMI_Tanimlar_Clicked(object sender, EventArgs e)
         {
-            Navigation.PushAsync(new pgParametre());
+            mainPage.Navigation.PushAsync(new pgParametre());
             PopupPageClose();
         }
 

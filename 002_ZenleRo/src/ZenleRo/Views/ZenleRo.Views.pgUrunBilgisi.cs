@@ -89,6 +89,9 @@ namespace ZenleRo.Views
 			InitializeComponent();
 			appLanguage = DependencyService.Get<IAppLanguage>();
 			LanguageLoad();
+
+			sPage = new ZXingScannerPage();
+			sPage.OnScanResult += SPage_OnScanResult;
 		}
 
 		public async Task UrunAra(string barkod = "")
@@ -144,7 +147,7 @@ namespace ZenleRo.Views
 			}
 		}
 
-		SqliteUrun tStok;
+		SqliteUrun tStok = new SqliteUrun();
 
 		private void BtnGeri_ClickedAsync(object sender, EventArgs e)
 		{
@@ -195,7 +198,7 @@ namespace ZenleRo.Views
 						dialog.Title = appLanguage.Shared_Loading;
 						await Task.Delay(200);
 						var result = await tStok.DeleteModelAsync(nStok.ID);
-						if (result > 1)
+						if (result > 0)
 						{
 							await DisplayAlert(appLanguage.Shared_AppName, textBarkod.Text + " " + appLanguage.PgUrunBilgisi_Dialog_Message_ProductDeleteSuccess, appLanguage.Shared_OK);
 							textBarkod.Text = "";

@@ -132,12 +132,12 @@ namespace ZenleRo.Views
                 }
                 else
                 {
-                    // Single quotes are doubled so the typed text stays inside the SQL literal. A
+                    // Single quotes are doubled so the full name (prefix plus typed text) stays inside the SQL literal. A
                     // non-null result means a document with this description already exists, and
                     // creation stops.
-                    if (this.tHareket.GetModelQuery("SELECT * FROM TBL_HAREKET WHERE ACIKLAMA = '" + this.textDosya_Adi.Text.Replace("'", "''") + "' ") != null)
+                    if (this.tHareket.GetModelQuery("SELECT * FROM TBL_HAREKET WHERE ACIKLAMA = '" + (this.lblDosya_Adi.Text + this.textDosya_Adi.Text).Replace("'", "''") + "' ") != null)
                     {
-                        await this.DisplayAlert(this.appLanguage.Shared_AppName ?? "",  this.textDosya_Adi.Text + " " + this.appLanguage.Shared_OK, this.appLanguage.Shared_OK ?? "");
+                        await this.DisplayAlert(this.appLanguage.Shared_AppName ?? "",  this.textDosya_Adi.Text + " " + this.appLanguage.PgMalKabul_Dialog_Message_FileNameAlreadyExists, this.appLanguage.Shared_OK ?? "");
                         return;
                     }
 

@@ -237,7 +237,7 @@ namespace ZenleRo.Views
                             }
                             else
                             {
-                                item.Param_Deger = "Türkçe, tr";
+                                item.Param_Deger = "ETIKET TR";
                             }
                         }
                         else if (i == 17) //Bluetooth Autoconn

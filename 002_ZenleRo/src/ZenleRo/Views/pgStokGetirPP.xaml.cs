@@ -328,16 +328,14 @@ namespace ZenleRo.Views
                         cmdOra = new OracleCommand("TRUNCATE TABLE TBL_IXVORIX50_PARAMETERS", PgStokGetir.connOra);
                         cmdOra.ExecuteNonQuery();
 
-                        // Date and time are joined as text, then parsed and written again in the
-                        // TO_DATE mask format. For example, 05.03.2024 with 14:30:00 becomes
-                        // "2024-03-05 14:30:00". DateTime.Parse uses the device culture, so the
-                        // dd.MM.yyyy text is read as day-first only where that culture reads it
-                        // so.
+                        // The picked date and time are combined and written in the TO_DATE mask
+                        // format. For example, 05.03.2024 with 14:30:00 becomes
+                        // "2024-03-05 14:30:00".
                         string bas = dtpStart.Date.ToString("dd.MM.yyyy") + " " + timeStart.Time.ToString();
-                        DateTime d = DateTime.Parse(bas);
+                        DateTime d = dtpStart.Date + timeStart.Time;
                         bas = d.ToString("yyyy-MM-dd HH:mm:ss");
                         string bit = dtpEnd.Date.ToString("dd.MM.yyyy") + " " + timeEnd.Time.ToString();
-                        d = DateTime.Parse(bit);
+                        d = dtpEnd.Date + timeEnd.Time;
                         bit = d.ToString("yyyy-MM-dd HH:mm:ss");
                         string Lokasyon_No = textLokasyon.Text;
 
@@ -502,10 +500,10 @@ namespace ZenleRo.Views
                         cmdSql.ExecuteNonQuery();
 
                         string mbas = dtpStart.Date.ToString("dd.MM.yyyy") + " " + timeStart.Time.ToString();
-                        DateTime md = DateTime.Parse(mbas);
+                        DateTime md = dtpStart.Date + timeStart.Time;
                         mbas = md.ToString("yyyy-MM-dd HH:mm:ss");
                         string mbit = dtpEnd.Date.ToString("dd.MM.yyyy") + " " + timeEnd.Time.ToString();
-                        md = DateTime.Parse(mbit);
+                        md = dtpEnd.Date + timeEnd.Time;
                         mbit = md.ToString("yyyy-MM-dd HH:mm:ss");
                         string mLokasyon_No = textLokasyon.Text;
 
@@ -680,10 +678,10 @@ namespace ZenleRo.Views
                             cmdNpgsql.ExecuteNonQuery();
 
                             string pbas = dtpStart.Date.ToString("dd.MM.yyyy") + " " + timeStart.Time.ToString();
-                            DateTime pd = DateTime.Parse(pbas);
+                            DateTime pd = dtpStart.Date + timeStart.Time;
                             pbas = pd.ToString("yyyy-MM-dd HH:mm:ss");
                             string pbit = dtpEnd.Date.ToString("dd.MM.yyyy") + " " + timeEnd.Time.ToString();
-                            pd = DateTime.Parse(pbit);
+                            pd = dtpEnd.Date + timeEnd.Time;
                             pbit = pd.ToString("yyyy-MM-dd HH:mm:ss");
                             string pLokasyon_No = textLokasyon.Text;
 

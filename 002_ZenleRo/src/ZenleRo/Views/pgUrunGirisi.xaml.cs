@@ -142,7 +142,7 @@ namespace ZenleRo.Views
                     nStok.SFIYAT = clsGenel.IsCDbl(textFiyat.Text);
                     nStok.SAM = clsGenel.IsVal(textSam.Text);
                     nStok.EM = clsGenel.IsVal(textEM.Text);
-                    nStok.CEVKAT = clsGenel.IsVal(textCevkat.Text);
+                    nStok.CEVKAT = clsGenel.IsCDbl(textCevkat.Text);
                     nStok.SIRA = clsGenel.IsVal(textSira.Text);
                     nStok.URUNID = clsGenel.IsVal(textUrunNo.Text);
                     // The unit is set to KG on every save, which replaces the unit of an edited

@@ -105,7 +105,7 @@ namespace ZenleRo.Views
 
         void btnTI_Yeni_Clicked(System.Object sender, System.EventArgs e)
         {
-            Navigation.PushAsync(new pgUrunGirisi(null, null));
+            Navigation.PushAsync(new pgUrunGirisi(null, this));
         }
 
         private async void txtAra_TextChanged(object sender, TextChangedEventArgs e)
