@@ -299,7 +299,12 @@ namespace Phone
                     if (field is Entry entry)
                         entry.SendCompleted();
                     else if (field is SearchBar search)
+                    {
+                        // As Android's SearchView: the search key searches, then clears the focus the typing gave it (Unfocused).
                         search.OnSearchButtonPressed();
+                        ((IElementController)search).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
+                        ((IElementController)search).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
+                    }
                     break;
                 case "click":
                     Click(Find<Element>(args, true));

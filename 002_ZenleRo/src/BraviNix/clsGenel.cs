@@ -808,7 +808,7 @@ namespace BraviNix
             if (IsVal(sayiOlan) == 5)
                 sayiOlan = "elli";
             if (IsVal(sayiOlan) == 6)
-                sayiOlan = "atmış";
+                sayiOlan = "altmış";
             if (IsVal(sayiOlan) == 7)
                 sayiOlan = "yetmiş";
             if (IsVal(sayiOlan) == 8)

@@ -234,8 +234,10 @@ namespace ZenleRo
                 clsGenel._clientId = "";
                 clsGenel._clientSecret = "";
             }
-            else
+            else if (tblParam.Param_Deger.Contains("ClientId#"))
             {
+                // Only API credentials ("ClientId#…;ClientSecret#…;", connection type 2) are read
+                // here; an ERP connection string is left to the pages that open the database.
                 var paramDegerAy = tblParam.Param_Deger.Replace(" ", "").Split(';');
 
                 clsGenel._clientId = paramDegerAy[0].Split('#')[1].Trim() ?? "";

@@ -44,6 +44,8 @@ namespace Android.App
         {
             Application.Context = this;
             Context.PackageAssembly = GetType().Assembly;
+            // The app's files folder (Personal: $HOME/Documents here) exists, as Android makes it at install.
+            System.IO.Directory.CreateDirectory(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal, System.Environment.SpecialFolderOption.DoNotVerify));
         }
 
         /// <summary>Closes this activity and every one below it: the app ends.</summary>

@@ -38,7 +38,15 @@ namespace Android.OS
     {
         public static string DirectoryDownloads => "Download";
 
-        public static Java.IO.File ExternalStorageDirectory =>
-            new Java.IO.File(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.UserProfile), "sdcard"));
+        /// <summary>The shared storage, with its standard Download folder as on a phone.</summary>
+        public static Java.IO.File ExternalStorageDirectory
+        {
+            get
+            {
+                var sdcard = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.UserProfile), "sdcard");
+                System.IO.Directory.CreateDirectory(System.IO.Path.Combine(sdcard, DirectoryDownloads));
+                return new Java.IO.File(sdcard);
+            }
+        }
     }
 }

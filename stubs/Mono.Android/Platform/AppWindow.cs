@@ -34,6 +34,9 @@ namespace Xamarin.Forms.Platform.Android
 
         internal static void Load(Application application)
         {
+            // A new window: the dialogs of the one before are gone with it.
+            lock (dialogs)
+                dialogs.Clear();
             Application = application;
             ApplicationLoaded?.Invoke(null, EventArgs.Empty);
         }

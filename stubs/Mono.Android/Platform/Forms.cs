@@ -1,13 +1,15 @@
 // Stand-in for Xamarin.Forms.Forms of Xamarin.Forms.Platform.Android: Init sets up Xamarin.Forms
 // to run headless on the stand-in phone (platform services over the UI loop, device info, the
-// Phone idiom, system resources, Application.Properties kept in memory) and shows the page
-// dialogs (DisplayAlert, DisplayActionSheet, DisplayPromptAsync) on the phone's screen (AppWindow).
+// Phone idiom, system resources, Application.Properties kept in the app's files folder) and shows
+// the page dialogs (DisplayAlert, DisplayActionSheet, DisplayPromptAsync) on the phone's screen
+// (AppWindow).
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
@@ -142,24 +144,34 @@ namespace Xamarin.Forms
         public IResourceDictionary GetSystemResources() => new ResourceDictionary();
     }
 
-    /// <summary>Application.Properties, kept for as long as the phone runs.</summary>
+    /// <summary>
+    /// Application.Properties, kept as Android keeps them: the file PropertyStore.forms in the app's
+    /// files folder (Personal), so they outlast the app's process.
+    /// </summary>
     sealed class PropertiesStore : IDeserializer
     {
-        static readonly Dictionary<string, object> saved = new Dictionary<string, object>();
+        static readonly DataContractSerializer serializer = new DataContractSerializer(typeof(Dictionary<string, object>));
+
+        static string File => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.DoNotVerify), "PropertyStore.forms");
 
         public Task<IDictionary<string, object>> DeserializePropertiesAsync()
         {
-            lock (saved)
-                return Task.FromResult<IDictionary<string, object>>(new Dictionary<string, object>(saved));
+            lock (serializer)
+            {
+                if (!System.IO.File.Exists(File))
+                    return Task.FromResult<IDictionary<string, object>>(null);
+                using (var stream = System.IO.File.OpenRead(File))
+                    return Task.FromResult<IDictionary<string, object>>((Dictionary<string, object>)serializer.ReadObject(stream));
+            }
         }
 
         public Task SerializePropertiesAsync(IDictionary<string, object> properties)
         {
-            lock (saved)
+            lock (serializer)
             {
-                saved.Clear();
-                foreach (var pair in properties.ToArray())
-                    saved[pair.Key] = pair.Value;
+                Directory.CreateDirectory(Path.GetDirectoryName(File));
+                using (var stream = System.IO.File.Create(File))
+                    serializer.WriteObject(stream, new Dictionary<string, object>(properties));
             }
             return Task.CompletedTask;
         }

@@ -77,7 +77,10 @@ namespace Xamarin.Forms.Platform.Android
             }
         }
 
-        /// <summary>Runs one posted action, or else one timer that is due; false when nothing was due.</summary>
+        /// <summary>
+        /// Runs one posted action, or else one timer that is due; true only when a posted action ran,
+        /// so a repeating timer (a popup keeping its entry focused) does not count as the app being busy.
+        /// </summary>
         public bool RunOne()
         {
             Action action = null;
@@ -110,7 +113,7 @@ namespace Xamarin.Forms.Platform.Android
             {
                 SetSynchronizationContext(previous);
             }
-            return true;
+            return action != null;
         }
 
         /// <summary>Waits up to the timeout for an action to be posted or a timer to come due.</summary>

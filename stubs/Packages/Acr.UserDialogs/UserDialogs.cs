@@ -20,6 +20,9 @@ namespace Acr.UserDialogs
         {
             if (activity == null)
                 throw new ArgumentNullException(nameof(activity));
+            // A new activity: the dialogs of the one before are gone with it; the toasts stay listed.
+            if (instance is ScreenDialogs dialogs)
+                dialogs.CloseAll();
             instance = instance ?? new ScreenDialogs();
         }
     }
@@ -71,6 +74,15 @@ namespace Acr.UserDialogs
         readonly List<AlertDialog> alerts = new List<AlertDialog>();
         readonly List<string> toasts = new List<string>();
         ProgressDialog shared;
+
+        internal void CloseAll()
+        {
+            lock (loadings)
+                loadings.Clear();
+            lock (alerts)
+                alerts.Clear();
+            shared = null;
+        }
 
         /// <summary>Loading indicators shown now, oldest first.</summary>
         public IReadOnlyList<IProgressDialog> Loadings

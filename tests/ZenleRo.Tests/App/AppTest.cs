@@ -2,11 +2,13 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 using Phone;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xunit;
 using ZenleRo.Droid;
+using ZenleRo.Models.Repository;
 
 // The app, the phone's UI loop, the printer stand-in and the environment (HOME, BT_OUT) are one
 // per process: tests run one at a time.
@@ -61,6 +63,15 @@ namespace ZenleRo.Tests.App
         }
 
         protected T Find<T>(string name) where T : Element => Phone.Find<T>(name);
+
+        /// <summary>Stores a parameter as the settings page does.</summary>
+        protected static async Task SetParam(string name, string value)
+        {
+            var repo = new SqliteParametre();
+            var param = await repo.ParamGetir(name);
+            param.Param_Deger = value;
+            await repo.SaveModelAsync(param);
+        }
 
         /// <summary>What the printer at this address has received, as Latin-1 text.</summary>
         protected string PrinterOutput(string address = Printer)

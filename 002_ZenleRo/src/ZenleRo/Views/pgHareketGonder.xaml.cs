@@ -218,8 +218,8 @@ namespace ZenleRo.Views
         }
 
         /// <summary>
-        /// Writes one file header and its lines to Oracle. Returns false on any error without
-        /// telling the user. Throws inside the try, and so returns false, when TARIH or ACIKLAMA is
+        /// Writes one file header and its lines to Oracle. Errors are shown to the user, and false
+        /// is returned. Throws inside the try, and so returns false, when TARIH or ACIKLAMA is
         /// null.
         /// </summary>
         private bool OracleKaydet(TblHareket H, List<TblHareket_Item> I)
@@ -276,8 +276,9 @@ namespace ZenleRo.Views
                 }
                 blnOK = true;
             }
-            catch
+            catch (Exception ex)
             {
+                DisplayAlert(appLanguage.Shared_AppName, "Error:\n" + ex.Message, appLanguage.Shared_OK);
                 blnOK = false;
             }
             return blnOK;

@@ -450,12 +450,11 @@ namespace ZenleRo.Views
 
                             _ = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
 
-                            // "." is dropped as a thousands mark and "," becomes ".", so "1.250,5"
-                            // becomes "1250.5" before parsing with the current culture. If parsing
-                            // fails, the method returns without a message.
+                            // "," becomes ".", so "1,5" and "1.5" both read as 1.5 whatever the
+                            // phone's culture. If parsing fails, the method returns without a message.
                             if (sepatator == ",")
                             {
-                                if (!double.TryParse(textMiktar.Text.Replace(".", "").Replace(",", "."), out miktar))
+                                if (!double.TryParse(textMiktar.Text.Replace(",", "."), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out miktar))
                                     return;
                             }
                             else
@@ -785,7 +784,9 @@ namespace ZenleRo.Views
                 textBarkod.Text = result.Text;
                 if (cheSeri.IsToggled)
                 {
-                    Ekle();
+                    // TextBarkod_TextChanged has already added 8 and 13 character codes.
+                    if (result.Text.Length != 8 && result.Text.Length != 13)
+                        Ekle();
                 }
                 else
                 {

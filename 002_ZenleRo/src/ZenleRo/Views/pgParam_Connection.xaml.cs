@@ -40,12 +40,13 @@ namespace ZenleRo.Views
         }
         /// <summary>
         /// Runs as async void from the constructor, so the fields are filled only after the page
-        /// has been built. When parameter 7 is missing, both fields are cleared.
+        /// has been built. When parameter 7 is missing or is not connection type 2, both fields are
+        /// cleared.
         /// </summary>
         public async void Yukle()
         {
             nParam = await tParam.ParamGetir(7);
-            if (nParam == null)
+            if (nParam == null || nParam.Param_Deger != "2")
             {
                 textClientId.Text = "";
                 textClientSecret.Text = "";

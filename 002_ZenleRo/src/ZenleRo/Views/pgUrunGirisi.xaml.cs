@@ -161,8 +161,8 @@ namespace ZenleRo.Views
                     {
                         await DisplayAlert(appLanguage.Shared_AppName, appLanguage.PgUrunGirisi_Dialog_Message_ProductAddSuccess ?? "", appLanguage.Shared_OK);
                     }
-                    // This is null when the page is opened from the list's new button, so that
-                    // list is not reloaded from here.
+                    // Set when the page is opened from the list's new button, so that list is
+                    // reloaded here.
                     if (frmList != null)
                     {
                         frmList.Liste();
