@@ -44,7 +44,7 @@ namespace ZenleRo.Tests.App
         static async Task<string[]> Unsent() =>
             (await new SqliteHareket().GetAllModelListAsync("SELECT * FROM TBL_HAREKET WHERE AKTARILDI = 0")).Select(f => f.ACIKLAMA).ToArray();
 
-        /// <summary>J13: the connection page opens empty over an ERP setting, its test shows the server's refusal or success, Save stores the credentials with connection type 2 and they load again.</summary>
+        /// <summary>J13: the connection page opens empty over an ERP setting, its test shows the server's refusal or success, Save stores the credentials with connection type 2, they load again and a stock fetch uses them in the same session.</summary>
         [Fact]
         public async Task ConnectionSettingsTestAndSave()
         {
@@ -68,6 +68,11 @@ namespace ZenleRo.Tests.App
             Assert.Equal("2", (await prm.ParamGetir(TblParametre.PRMADI_BAGLANTITIPI)).Param_Deger);
             Do("click btnBack");
             Assert.Contains("textClientSecret Entry: \"" + ApiServer.ClientSecret + "\"", Do("click btnConnection"));
+
+            Show(new MainPage());
+            foreach (var command in new[] { "click btnMenu", "click btnMI_StokGetir", "click btnAktar", "toggle switchTum on", "click btnAktar" })
+                Do(command);
+            Assert.Contains("lstUrunler ListView: 3 rows", Do("answer Tamam"));
         }
 
         /// <summary>J16: from the menu, "All" with connection type 2 brings the store's items into TBL_URUNLER (a known barcode updated, not doubled) and lists them.</summary>

@@ -40,7 +40,9 @@ namespace ZenleRo.Tests.App
         {
             Seed();
             new SqliteHareket().SaveModelAsync(new TblHareket { TIPI = "MK", ACIKLAMA = "MK_010125_SENT", AKTARILDI = true }).Wait();
-            Assert.Contains("Seçili Dosya adı:" + Prefix + "A1", OpenFile("A1"));
+            var screen = OpenFile("A1");
+            Assert.Contains("[pgMalKabulGirisi] \"Sipariş - Mal Kabul\"", screen);
+            Assert.Contains("Seçili Dosya adı:" + Prefix + "A1", screen);
             Do("set textBarkod 8690000000017");
             Do("click btnEkle");
             var list = Do("click btnBack");
@@ -129,7 +131,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(new double[] { 5, 1 }, Lines().Select(l => l.MIKTAR).ToArray());
         }
 
-        /// <summary>J5: in serial mode a typed or camera-scanned EAN-13 adds one line of 1 after the detail confirmation.</summary>
+        /// <summary>J5: in serial mode a typed or camera-scanned EAN-13 adds one line of 1 after the detail confirmation, and a weighed barcode one line of its weight.</summary>
         [Fact]
         public void SerialModeAddsOneLinePerBarcode()
         {
@@ -142,6 +144,14 @@ namespace ZenleRo.Tests.App
             Do("scan 8690000000024");
             Do("answer Ekle");
             Assert.Equal(new[] { "ELMA 1", "PEYNIR 1" }, Lines().Select(l => l.ACIKLAMA + " " + l.MIKTAR).ToArray());
+
+            // A weighed barcode typed and entered resolves through its mask to one line.
+            SetParam(TblParametre.PRMADI_STOKKONTROL, "0").Wait();
+            Do("set textBarkod 271234512500");
+            Do("enter textBarkod");
+            Do("answer Tamam");
+            Do("wait 2100");
+            Assert.Equal(new[] { "ELMA 1", "PEYNIR 1", "PEYNIR 1.25" }, Lines().Select(l => l.ACIKLAMA + " " + l.MIKTAR).ToArray());
         }
 
         /// <summary>J18: the menu's product delete asks, then removes every product and barcode.</summary>
@@ -155,7 +165,7 @@ namespace ZenleRo.Tests.App
             Do("answer İptal");
             Assert.Equal(2, new SqliteUrun().GetAllModelListAsync().Result.Count);
             Do("click btnMI_UrunSil");
-            Assert.Contains("Tüm ürünleri silmek", Do("answer Hepsini Sil"));
+            Assert.Contains("Ürünler ve Ek Barkod Tanımları Cihazdan Silindi..", Do("answer Hepsini Sil"));
             Do("answer Tamam");
             Assert.Empty(new SqliteUrun().GetAllModelListAsync().Result);
             Assert.Empty(new SqliteBarkod().GetAllModelListAsync().Result);

@@ -176,7 +176,7 @@ namespace ZenleRo.Tests.App
             Assert.Contains("textCK Entry: \"" + 2.5 + "\"", Do("enter txtAra"));
         }
 
-        /// <summary>J8: a new product with a barcode already stored is refused and the page stays open.</summary>
+        /// <summary>J8: a new product with a barcode already stored, or with an empty barcode or name, is refused and the page stays open.</summary>
         [Fact]
         public void ProductEntryRefusesDuplicateBarcode()
         {
@@ -189,6 +189,15 @@ namespace ZenleRo.Tests.App
             Assert.Contains("\"111 numaralı barkod daha önce kaydedilmiş\"", Do("click btnEkle"));
             Do("answer Tamam");
             Assert.IsType<pgUrunGirisi>(Phone.Top);
+            Assert.Single(Urunler());
+
+            foreach (var field in new[] { "textBarkod", "textAdi" })
+            {
+                Do("set textBarkod 222");
+                Do("set " + field);
+                Assert.Contains("Barkod Numarası ve Ürün Adı alanlarını giriniz!!", Do("click btnEkle"));
+                Do("answer Tamam");
+            }
             Assert.Single(Urunler());
         }
     }

@@ -68,6 +68,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(Printer, saved[TblParametre.PRMADI_BLUETOOTH]);
             Assert.False(ZenleRo.App.Ean13 || clsGenel._btAutoConn || clsGenel._ayniBarkodTopla || clsGenel._urunAramaHatirla);
             Assert.Equal("'kg'", clsGenel._urunBirimTanimlari);
+            Assert.Equal("SEWOO", clsGenel._btDeviceCompany);
         }
 
         /// <summary>J12: the Sewoo test from Settings asks for a brand first, then connects to the chosen printer and, when asked to, prints the test page (ESC/POS) before it disconnects.</summary>

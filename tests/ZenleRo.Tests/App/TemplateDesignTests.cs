@@ -69,7 +69,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(5, Rows<TblTscPrinter>(r => r.SchemeName == "ETIKET TR").Length);
         }
 
-        /// <summary>J15: a new Zebra template's page size and its text, box, barcode and QR elements are all stored under the typed name.</summary>
+        /// <summary>J15: a new Zebra template's page size and its text, box, barcode and QR elements are all stored under the typed name, which the settings then offer once.</summary>
         [Fact]
         public void ZebraDesignerCreatesTemplateUnderTypedName()
         {
@@ -107,9 +107,14 @@ namespace ZenleRo.Tests.App
             Assert.Equal(new int?[] { 800, 400, 30, 500, 100, 3, 40, 5, 2 }, new[] { rows[0].PageWidth, rows[0].PageHeight, rows[1].TextFontSize,
                 rows[2].LineWidth, rows[2].LineHeight, rows[2].LineSize, rows[3].BarcodeSize, rows[4].QRSize, rows[4].QRq });
             Assert.Equal(600, Rows<TblZebraPrinter>(r => r.SchemeName == "ETIKET TR" && r.Name == "pageBegin").Single().PageWidth);
+
+            Show(new pgParametre());
+            var names = Find<Picker>("pickerEtiketDili").ItemsSource.Cast<string>();
+            Assert.Single(names, n => n == "RAF Z");
+            Assert.Single(names, n => n == "ETIKET TR");
         }
 
-        /// <summary>J15: in an existing Zebra template the page size updates its own page row and an element is edited in place; a font size of 10 or less is refused.</summary>
+        /// <summary>J15: in an existing Zebra template the page size updates its own page row and an element is edited in place; a font size of 10 or less is refused; an element added prints before the page end.</summary>
         [Fact]
         public void ZebraDesignerEditsExistingTemplate()
         {
@@ -130,6 +135,15 @@ namespace ZenleRo.Tests.App
             var rows = Rows<TblZebraPrinter>(r => r.SchemeName == "ETIKET TR");
             Assert.Equal(8, rows.Length);
             Assert.Equal(60, rows.Single(r => r.Name == "urunfiyat").TextFontSize);
+
+            Do("click btnYeniItem");
+            foreach (var command in new[] { "pick pickerType Text", "set textName not", "set textFixName ^FO", "set textLeft 10", "set textTop 300", "set textText YERLI", "set textTextFontSize 20", "click btnSaveItem", "back" })
+                Do(command);
+            BraviNix.clsGenel._btDeviceMac = Printer;
+            Do("click btnCihazTest");
+            var zpl = PrinterOutput();
+            Assert.EndsWith("^FDYERLI^FS\r\n^XZ", zpl);
+            Assert.Equal(zpl.Length - 3, zpl.IndexOf("^XZ"));
         }
     }
 }

@@ -4,6 +4,7 @@ using ZenleRo.Models.Repository;
 using ZenleRo.Models.Tables;
 using ZenleRo.Utility;
 using System;
+using System.Linq;
 using Xamarin.Forms;
 
 using System.Threading.Tasks;
@@ -28,7 +29,9 @@ namespace ZenleRo.IxvorixSdkMM50Ext
                 string zpl = "";
 
                 var ZebraPrinter = new SqliteZebraPrinter();
-                var _scheme = await ZebraPrinter.GetScheme(schemeName);
+                // The page begin goes first and the page end last; other rows keep table order.
+                var _scheme = (await ZebraPrinter.GetScheme(schemeName))
+                    .OrderBy(x => x.Type == "^XA" ? 0 : x.Type == "^XZ" ? 2 : 1).ToList();
 
                 // An unknown or empty scheme skips the loop. The label then becomes just "^XA^XZ"
                 // after the wrapping below.

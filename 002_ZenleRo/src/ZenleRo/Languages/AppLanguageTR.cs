@@ -33,7 +33,7 @@ namespace ZenleRo.Languages
         public string MainPage_ToolbarItem_BtnMI_Cikis { get { return "Çıkış"; } }
         public string MainPage_ToolbarItem_BtnMI_Cikis_Message { get { return "Uygulamadan çıkmak istediğinize eminmisiniz ?"; } }
         public string MainPage_ToolbarItem_BtnMI_UrunSil_LoadingTitle { get { return "Tüm ürünler siliniyor"; } }
-        public string MainPage_ToolbarItem_BtnMI_UrunSil_Message { get { return "Tüm ürünleri silmek istediğinize emin misiniz?"; } }
+        public string MainPage_ToolbarItem_BtnMI_UrunSil_Message { get { return "Ürünler ve Ek Barkod Tanımları Cihazdan Silindi.."; } }
         public string MainPage_Menu_Btn1 { get { return "Sipariş - Mal Kabul"; } }
         public string MainPage_Menu_Btn2 { get { return "Ürün Sevk"; } }
         public string MainPage_Menu_Btn3 { get { return "Fiyat Kontrol"; } }

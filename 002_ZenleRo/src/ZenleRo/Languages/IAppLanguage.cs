@@ -83,7 +83,7 @@ namespace ZenleRo.Languages
         string MainPage_ToolbarItem_BtnMI_UrunSil_LoadingTitle { get; }
 
         /// <summary>
-        /// Tüm ürünleri silmek istediğinize emin misiniz?
+        /// Ürünler ve Ek Barkod Tanımları Cihazdan Silindi..
         /// </summary>
         string MainPage_ToolbarItem_BtnMI_UrunSil_Message { get; }
 

@@ -686,15 +686,11 @@ namespace ZenleRo.Views
                 if (maskeBarkodKontrol)
                 {
                     focusOl = true;
+                    // BarkodMaskeyeGoreKontrol has already added the line, without the detail
+                    // confirmation, in serial mode too.
                     if (!cheSeri.IsToggled)
                     {
                         textMiktar.Focus();
-                    }
-                    else
-                    {
-                        // Mask hits are added without the detail confirmation, even when
-                        // switchFiyatGor is on.
-                        Ekle();
                     }
                 }
             }

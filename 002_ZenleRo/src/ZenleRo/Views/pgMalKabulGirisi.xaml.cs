@@ -20,8 +20,8 @@ namespace ZenleRo.Views
             DosyaAdi = dosyaAdi;
             tHareket = new SqliteHareket();
             tHareketI = new SqliteHareket_Item();
-            Title = title;
             LanguageLoad();
+            Title = title;
 
             sPage = new ZXingScannerPage();
             sPage.OnScanResult += SPage_OnScanResult;

@@ -125,6 +125,10 @@ namespace ZenleRo.Views
                         content = "ClientId#" + textClientId.Text + ";ClientSecret#" + textClientSecret.Text + ";";
                         param.Param_Deger = content;
                         await tParam.SaveModelAsync(param);
+                        // The same values App.ParamYukle reads at start, so they apply at once.
+                        BraviNix.clsGenel._clientId = textClientId.Text;
+                        BraviNix.clsGenel._clientSecret = textClientSecret.Text;
+                        App.getTokenRequestModel = new GetTokenRequestModel { ClientId = textClientId.Text, ClientSecret = textClientSecret.Text };
                     }
                     await DisplayAlert(appLanguage.Shared_AppName, "API connection successful.", appLanguage.Shared_OK);
                 }

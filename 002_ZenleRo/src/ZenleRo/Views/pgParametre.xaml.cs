@@ -98,7 +98,8 @@ namespace ZenleRo.Views
                         BraviNix.clsGenel._etiketDili = "ETIKET TR";
                     }
 
-                    var schemes = new SqliteTscPrinter().GetSchemes().Result;
+                    var schemes = new SqliteTscPrinter().GetSchemes().Result
+                        .Union(new SqliteZebraPrinter().GetSchemes().Result).ToList();
                     if (!schemes.Any())
                     {
                         BraviNix.clsGenel._etiketDili = "";
@@ -203,7 +204,7 @@ namespace ZenleRo.Views
                         {
                             item.Param_Deger = cheEAN13.IsToggled ? "1" : "0";
                             // The in-memory flag is updated too, so the change applies without
-                            // reloading the settings; the same goes for rows 17 to 20 below.
+                            // reloading the settings; the same goes for rows 15 and 17 to 20 below.
                             App.Ean13 = cheEAN13.IsToggled;
                         }
                         else if (i == 6) //Koli Barkodu
@@ -226,6 +227,7 @@ namespace ZenleRo.Views
                             {
                                 item.Param_Deger = ((BluetoothCompany)pickerBluetoothCompany.SelectedItem).Name;
                             }
+                            BraviNix.clsGenel._btDeviceCompany = item.Param_Deger;
                         }
                         else if (i == 16) //Etiket Dili
                         {

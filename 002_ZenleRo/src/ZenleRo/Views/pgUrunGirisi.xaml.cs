@@ -99,13 +99,13 @@ namespace ZenleRo.Views
                     // The short pause lets the loading dialog appear before the work starts.
                     await Task.Delay(200);
 
-                    // Only null is refused here, so an empty barcode or name still passes.
+                    // A missing or empty barcode or name is refused.
                     if (textBarkod.Text == null)
                     {
                         Uyari();
                         return;
                     }
-                    else if (textBarkod.Text == null)
+                    else if (textBarkod.Text == "")
                     {
                         Uyari();
                         return;
@@ -115,7 +115,7 @@ namespace ZenleRo.Views
                         Uyari();
                         return;
                     }
-                    else if (textAdi.Text == null)
+                    else if (textAdi.Text == "")
                     {
                         Uyari();
                         return;

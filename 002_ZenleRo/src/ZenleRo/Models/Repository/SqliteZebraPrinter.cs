@@ -34,8 +34,8 @@ namespace ZenleRo.Models.Repository
 
         public Task<List<TblZebraPrinter>> GetScheme(string schemeName)
         {
-            // Rows come back in table order, and EtiketYazdir joins them in that order. Element
-            // order in the table therefore decides the ZPL order.
+            // Rows come back in table order. EtiketYazdir keeps that order for the elements
+            // between the page begin and the page end.
             return database.Table<TblZebraPrinter>().Where(x => x.SchemeName == schemeName).ToListAsync();
         }
 
