@@ -1,7 +1,7 @@
 // Stand-in for the Java class com.sewoo.jpos.printer.ESCPOSPrinter of the Sewoo printer SDK: the
 // ESC/POS receipt printer. Each call is turned into the ESC/POS command bytes a receipt printer
 // takes and written to the port of the BluetoothPort connected last (the printer stand-in appends
-// them to bt-<ADDR>.out). Text is encoded with the charset given to the constructor.
+// them to bt-<ADDR>.out). Text is encoded with the charset given to the constructor (UTF-8 when none is).
 using System;
 using System.IO;
 using System.Linq;
@@ -27,6 +27,17 @@ namespace SewooJava
         {
             Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
             this.charset = Encoding.GetEncoding(charset);
+        }
+
+        /// <summary>The connection given is not used: output goes to the port connected last.</summary>
+        [JavaMember("<init>.(Ljava/lang/String;Lcom/sewoo/port/android/DeviceConnection;)V")]
+        ESCPOSPrinter(string charset, object connection) : this(charset)
+        {
+        }
+
+        /// <summary>The other constructors (none, or a connection) take the platform's default charset.</summary>
+        ESCPOSPrinter() : this("UTF-8")
+        {
         }
 
         static void Send(params byte[] data)

@@ -82,6 +82,25 @@ namespace ZenleRo.Tests.Binding
             AssertCalled(calls, escpos, "sendByte.([B)V", raw);
         }
 
+        /// <summary>J27: a printer made without a charset (none, or a connection) prints on the port connected last; one with a charset and a connection keeps the charset.</summary>
+        [Fact]
+        public void J27_ESCPOSPrinter_OtherConstructorsPrintOnTheConnectedPort()
+        {
+            var folder = System.IO.Directory.CreateTempSubdirectory("j27-").FullName;
+            System.Environment.SetEnvironmentVariable("BT_OUT", folder);
+            System.Environment.SetEnvironmentVariable("BT_PAIRED", "Printer=AA:BB:CC:DD:EE:27");
+            var port = new BluetoothPort();
+            port.Connect("AA:BB:CC:DD:EE:27");
+            new ESCPOSPrinter().PrintText("Elma\n", 0, 0, 0);
+            new ESCPOSPrinter((IDeviceConnection)null).CutPaper();
+            new ESCPOSPrinter("ISO-8859-9", null).PrintText("Ş", 0, 0, 0);
+            port.Disconnect();
+
+            var sent = System.Text.Encoding.Latin1.GetString(System.IO.File.ReadAllBytes(System.IO.Path.Combine(folder, "bt-AA-BB-CC-DD-EE-27.out")));
+            Assert.Contains("\u001D!\0Elma\n\u001DVB\0", sent);
+            Assert.EndsWith("\u001D!\0\u00DE", sent);
+        }
+
         [Fact]
         public void J28_LabelPrinters_ForwardCpclEplAndZplCommands()
         {
