@@ -21,7 +21,7 @@ namespace ElbeBex.Droid.ServicesHelper
         {
             try
             {
-                return CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator;
+                return CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
             }
             catch (System.Exception m)
             {
