@@ -86,12 +86,12 @@ namespace IxvoRix.IxvorixSdk.Sewoo
                     QFisSablon.Add(item);
                     return;
                 }
-                // An index past Count is clamped to Count - 1, so the item lands before the last
-                // entry, not at the end. For example, with 11 entries and index 20, the item is
-                // inserted at 10. An index equal to Count is left alone and appends. Any other
-                // negative index makes Insert throw.
+                // An index past Count is clamped to Count, so the item is appended at the end.
+                // For example, with 11 entries and index 20, the item is inserted at 11. An index
+                // equal to Count is left alone and appends. Any other negative index makes
+                // Insert throw.
                 if (index > QFisSablon.Count)
-                    index = QFisSablon.Count - 1;
+                    index = QFisSablon.Count;
                 QFisSablon.Insert(index, item);
             }
         }
@@ -140,11 +140,11 @@ namespace IxvoRix.IxvorixSdk.Sewoo
                 var item = EtiketSablon.Where(x => x.FixValue == "<urunadi>").FirstOrDefault();
                 if (item != null)
                 {
-                    // Names longer than 26 characters are cut to 25. A name of exactly 26
-                    // characters is kept whole, and a 30-character name becomes 25. A null val
+                    // Names longer than 26 characters are cut to 26. A name of exactly 26
+                    // characters is kept whole, and a 30-character name becomes 26. A null val
                     // throws here; the exception is caught and the label keeps its old name.
                     if (val.Length > 26)
-                        val = val.Substring(0, 25);
+                        val = val.Substring(0, 26);
                     var index = EtiketSablon.IndexOf(item);
                     item.Value = val;
                     EtiketSablon[index] = item;
