@@ -61,7 +61,7 @@ namespace ZenleRo.Tests.App
             clsGenel._btDeviceCompany = BluetoothCompany.ZEBRA;
             Do("click btnYazdir");
             var zpl = Printed();
-            Assert.Contains("^XA^POI^PW600^MNN^LL350^LH0,0\r\n^FO10,10^A0,N,30,30^FDELMA^FS\r\n^FO290,50^A0,N,80,80^FD" + Fiyat + "^FS", zpl);
+            Assert.Contains("^XA^POI^PW600^MNN^LL350^LH0,0\r\n^FO10,10^A0N,30,30^FDELMA^FS\r\n^FO290,50^A0N,80,80^FD" + Fiyat + "^FS", zpl);
             Assert.Contains("^FO40,150^B3N,N,45,Y,N^FD" + Barkod + "^FS", zpl);
             Assert.EndsWith("^XZ", zpl);
         }

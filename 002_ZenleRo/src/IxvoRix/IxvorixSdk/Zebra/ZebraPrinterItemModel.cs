@@ -30,12 +30,12 @@ namespace IxvoRix.IxvorixSdk.Zebra
                     break;
                 case EZebraTypes.PrintLine_Text:
                     // TextFontSize is used for both the height and the width. For example, Left
-                    // 10, Top 20, size 30 and text "A" give "^FO10,20^A0,N,30,30^FDA^FS\r\n". A
+                    // 10, Top 20, size 30 and text "A" give "^FO10,20^A0N,30,30^FDA^FS\r\n". A
                     // null Text leaves the field data empty.
                     newItem = string.Concat("^FO", string.Format("{0},",model?.Left ?? 0)
                         , string.Format("{0}", model?.Top ?? 0)
                         , model?.Type ?? "^A0"
-                        , ",N,", string.Format("{0},{1}", model?.TextFontSize ?? 20, model?.TextFontSize ?? 20)
+                        , "N,", string.Format("{0},{1}", model?.TextFontSize ?? 20, model?.TextFontSize ?? 20)
                         , "^FD", model?.Text
                         , "^FS\r\n");
                     break;
