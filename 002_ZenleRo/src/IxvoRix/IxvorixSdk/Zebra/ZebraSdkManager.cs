@@ -38,6 +38,8 @@ namespace IxvoRix.IxvorixSdk.Zebra
                 // DeviceAddress reports. A null address throws, and the method returns false.
                 if (!deviceAddress.StartsWith("BT:"))
                     deviceAddress = "BT:" + deviceAddress;
+                if (connection != null && connection.IsConnected)
+                    connection.Close();
                 connection = ConnectionBuilder.Current.Build(deviceAddress);
                 // The address is stored before Open, so DeviceAddress keeps it even when Open
                 // fails.
