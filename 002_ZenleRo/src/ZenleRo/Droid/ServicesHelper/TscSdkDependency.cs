@@ -86,8 +86,7 @@ namespace ZenleRo.Droid.ServicesHelper
             bt.sendcommand("GAP 0 mm,0 mm\r\n");
             bt.sendcommand("DIRECTION 1\r\n");
             bt.clearbuffer();
-            // While this stays true, Write skips setup. Only Disconnect resets it; TransactionEnd
-            // leaves it set.
+            // While this stays true, Write skips setup. Disconnect and TransactionEnd reset it.
             _transactionStart = true;
         }
 
@@ -95,6 +94,7 @@ namespace ZenleRo.Droid.ServicesHelper
         {
             // Prints one copy of one set and keeps the port open.
             bt.printlabel(1, 1);
+            _transactionStart = false;
         }
 
         public IList<BluetoothDeviceModel> GetDeviceList()
@@ -196,6 +196,7 @@ namespace ZenleRo.Droid.ServicesHelper
             }
             catch (System.Exception ex)
             {
+                try { bt.closeport((int)2000); } catch (System.Exception) { }
                 return ex.Message;
             }
         }
@@ -248,6 +249,7 @@ namespace ZenleRo.Droid.ServicesHelper
             catch (System.Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
+                try { bt.closeport((int)2000); } catch (System.Exception) { }
             }
         }
 
