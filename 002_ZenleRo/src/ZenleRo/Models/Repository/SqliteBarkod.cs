@@ -86,6 +86,10 @@ namespace ZenleRo.Models.Repository
         {
             // DeleteAsync works by primary key, so the row is loaded by ID first.
             TblBarkod todo = await GetModelAsync(Id);
+            if (todo == null)
+            {
+                return 0;
+            }
             return await DeleteModelAsync(todo);
         }
 
