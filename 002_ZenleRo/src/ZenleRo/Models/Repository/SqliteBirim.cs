@@ -69,9 +69,10 @@ namespace ZenleRo.Models.Repository
 
         public async Task<int> DeleteModelAsync(int Id)
         {
-            // If no row has this ID, the lookup yields null, and that null is passed on to the
-            // delete.
+            // If no row has this ID, the lookup yields null, and nothing is deleted.
             var silinecekKayit = await GetModelAsync(Id);
+            if (silinecekKayit == null)
+                return 0;
             return await DeleteModelAsync(silinecekKayit);
         }
 
