@@ -35,6 +35,10 @@ namespace ZenleRo.Utility
         {
             this.key = key;
             this.x = x;
+            if (((object)key) is K k)
+                Key = k;
+            foreach (var item in x)
+                this.Items.Add(item);
         }
     }
 
