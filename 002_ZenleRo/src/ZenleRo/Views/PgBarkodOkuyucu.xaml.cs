@@ -13,16 +13,19 @@ namespace ZenleRo.Views
         public Task PageClosedTask { get { return tcs.Task; } }
         TaskCompletionSource<bool> tcs { get; set; }
         public string _barkod { get; set; }
+        bool _kapaniyor;
 
         public PgBarkodOkuyucu()
         {
             InitializeComponent();
             textBarkod.Focus();
             tcs = new TaskCompletionSource<bool>();
-            // Returning true repeats this every second while the popup lives. Together with the
+            // Returning true repeats this every second until the popup starts closing. Together with the
             // Unfocused handler, it keeps scanner input landing in the entry.
             Device.StartTimer(TimeSpan.FromSeconds(1), () =>
             {
+                if (_kapaniyor)
+                    return false;
                 textBarkod.Focus();
                 return true;
             });
@@ -35,8 +38,9 @@ namespace ZenleRo.Views
 
         private async void textBarkod_Completed(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(textBarkod.Text))
+            if (!string.IsNullOrEmpty(textBarkod.Text) && !_kapaniyor)
             {
+                _kapaniyor = true;
                 _barkod = textBarkod.Text;
                 await PopupNavigation.Instance.PopAsync(true);
                 // The result is set after the popup is popped, so awaiting code sees it already
@@ -47,6 +51,9 @@ namespace ZenleRo.Views
 
         private async void pcClose_Tapped(object sender, EventArgs e)
         {
+            if (_kapaniyor)
+                return;
+            _kapaniyor = true;
             // This marks a close without a barcode.
             _barkod = "__cancel__";
             await PopupNavigation.Instance.PopAsync(true);
