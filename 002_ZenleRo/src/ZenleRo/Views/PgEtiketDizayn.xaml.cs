@@ -245,7 +245,7 @@ namespace ZenleRo.Views
             }
 
             // Width and height must be positive. Validation failures return without a message.
-            if (Convert.ToInt32(textW.Text) <= 0 || Convert.ToInt32(textH.Text) <= 0)
+            if (!int.TryParse(textW.Text, out int wKontrol) || !int.TryParse(textH.Text, out int hKontrol) || wKontrol <= 0 || hKontrol <= 0)
             {
                 return;
             }
@@ -296,6 +296,11 @@ namespace ZenleRo.Views
             if (string.IsNullOrEmpty(textWide.Text))
             {
                 textWide.Text = "2";
+            }
+
+            if (!int.TryParse(textX.Text, out _) || !int.TryParse(textY.Text, out _) || !int.TryParse(textRotation.Text, out _) || !int.TryParse(textMultiplicationX.Text, out _) || !int.TryParse(textMultiplicationY.Text, out _) || !int.TryParse(textHeight.Text, out _) || !int.TryParse(textNarrow.Text, out _) || !int.TryParse(textWide.Text, out _))
+            {
+                return;
             }
 
             selectedItem.Name = textName.Text;
@@ -359,11 +364,16 @@ namespace ZenleRo.Views
         {
             // W/H are copied onto every stored line, since each row keeps its own copy. With no
             // lines, nothing is stored.
+            if (!int.TryParse(textW.Text, out int w) || !int.TryParse(textH.Text, out int h) || w <= 0 || h <= 0)
+            {
+                return;
+            }
+
             var Liste = await sqliteTscPrinter.GetScheme(schemeName);
             foreach (var item in Liste)
             {
-                item.W = Convert.ToInt32(textW.Text);
-                item.H = Convert.ToInt32(textH.Text);
+                item.W = w;
+                item.H = h;
 
                 await sqliteTscPrinter.SaveModelAsync(item);
             }
