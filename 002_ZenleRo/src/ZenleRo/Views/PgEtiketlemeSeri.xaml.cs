@@ -20,6 +20,9 @@ namespace ZenleRo.Views
     public partial class PgEtiketlemeSeri : Rg.Plugins.Popup.Pages.PopupPage
     {
         bool islem = false;
+        bool sewooBaglantiHatasi = false;
+        int odakTimerNo = 0;
+        bool odakTimerDurdu = false;
         readonly Languages.IAppLanguage appLanguage;
         private ObservableCollection<TblUrun> Urunler { get; set; }
         private void LanguageLoad()
@@ -82,12 +85,36 @@ namespace ZenleRo.Views
             // The ListView binds ItemsSource to "{Binding}", which is this collection itself.
             BindingContext = Urunler;
 
-            // The callback returns true, so the timer repeats every second and keeps pulling focus
+            // The timer repeats every second while the page is shown and keeps pulling focus
             // back to the scanner entry.
+            OdakTimerBaslat();
+        }
+        private void OdakTimerBaslat()
+        {
+            int no = odakTimerNo;
             Device.StartTimer(TimeSpan.FromSeconds(1), () => {
+                if (no != odakTimerNo)
+                {
+                    return false;
+                }
                 textBarcode.Focus();
                 return true;
             });
+        }
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            if (odakTimerDurdu)
+            {
+                odakTimerDurdu = false;
+                OdakTimerBaslat();
+            }
+        }
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            odakTimerNo++;
+            odakTimerDurdu = true;
         }
         private async void BtnBack_Clicked(object sender, EventArgs e)
         {
@@ -112,7 +139,10 @@ namespace ZenleRo.Views
             if (urun != null)
             {
                 await Yazdir(urun);
-                serv.ToastMessage($"{urun.ACIKLAMA} isimli ürün yazdırıldı.");
+                if (!sewooBaglantiHatasi)
+                {
+                    serv.ToastMessage($"{urun.ACIKLAMA} isimli ürün yazdırıldı.");
+                }
             }
             else
             {
@@ -131,6 +161,7 @@ namespace ZenleRo.Views
         {
             if (urun != null)
             {
+                sewooBaglantiHatasi = false;
                 SqliteParametre sqlParam = new SqliteParametre();
                 var param = await sqlParam.GetModelAsync(16);
                 // The label language comes from parameter 16 and falls back to "ETIKET TR" when
@@ -144,10 +175,14 @@ namespace ZenleRo.Views
                 {
                     islem = true;
                     await sewooPrint(urun);
-                    // The product is listed once the print call returns. tscPrint and zebraPrint
+                    // The product is listed once the print call returns, unless the Sewoo
+                    // connection failed. tscPrint and zebraPrint
                     // catch their own errors, so a product can be added even when only an alert
                     // was shown.
-                    Urunler.Add(urun);
+                    if (!sewooBaglantiHatasi)
+                    {
+                        Urunler.Add(urun);
+                    }
                 }
                 else if (clsGenel._btDeviceCompany == BluetoothCompany.TSC)
                 {
@@ -188,6 +223,11 @@ namespace ZenleRo.Views
             // method leaves unchanged.
             App.sewooSdk ??= DependencyService.Get<IxvoRix.IxvorixSdk.Sewoo.ISewooSdk>();
             bool islem = await App.sewooSdk.Connect(clsGenel._btDeviceMac);
+            sewooBaglantiHatasi = !islem;
+            if (!islem)
+            {
+                await DisplayAlert("DraveVan Mobile", "Bluetooth Cihazına Bağlanılamadı!", "Tamam");
+            }
             if (islem)
             {
                 SewooPrinterManager.SetEtiketUrunAdi(urun.ACIKLAMA);
