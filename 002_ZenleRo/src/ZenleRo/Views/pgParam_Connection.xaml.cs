@@ -54,7 +54,7 @@ namespace ZenleRo.Views
             else
             {
                 nParam = await tParam.ParamGetir(8);
-                if (!string.IsNullOrEmpty(nParam.Param_Deger))
+                if (nParam != null && !string.IsNullOrEmpty(nParam.Param_Deger))
                 {
                     // The stored value has the form "ClientId#abc;ClientSecret#xyz;", which splits
                     // into "ClientId#abc", "ClientSecret#xyz" and an empty trailing entry. All
