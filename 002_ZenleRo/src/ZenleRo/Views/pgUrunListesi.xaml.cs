@@ -111,13 +111,18 @@ namespace ZenleRo.Views
         private async void txtAra_TextChanged(object sender, TextChangedEventArgs e)
         {
             await Task.Delay(200);
+            if (txtAra.Text != e.NewTextValue)
+                return;
             // Searching starts at three characters. One or two characters leave the previous
             // results in place.
             if (e.NewTextValue.Length >= 3)
             {
                 string Where = "SELECT * FROM TBL_URUNLER WHERE (BARKOD LIKE '%" + e.NewTextValue.Replace("'", "''") + "%' OR ACIKLAMA LIKE '%" + e.NewTextValue.Replace("'", "''") + "%') " + birim + "";
 
-                lstUrunler.ItemsSource = await tStok.GetAllModelListAsync(Where);
+                var sonuc = await tStok.GetAllModelListAsync(Where);
+                if (txtAra.Text != e.NewTextValue)
+                    return;
+                lstUrunler.ItemsSource = sonuc;
                 if (clsGenel._urunAramaHatirla)
                 {
                     searchText = e.NewTextValue;
@@ -125,7 +130,10 @@ namespace ZenleRo.Views
             }
             else if (string.IsNullOrEmpty(e.NewTextValue))
             {
-                lstUrunler.ItemsSource = await tStok.GetAllModelListAsync(clsGenel.UrunBirimTanimlari);
+                var tumu = await tStok.GetAllModelListAsync(clsGenel.UrunBirimTanimlari);
+                if (txtAra.Text != e.NewTextValue)
+                    return;
+                lstUrunler.ItemsSource = tumu;
                 searchText = "";
             }
         }
