@@ -77,6 +77,8 @@ namespace ZenleRo.Models.Repository
         {
             // DeleteAsync works by primary key, so the row is loaded by ID first.
             TblBarkodMaske todo = await GetModelAsync(Id);
+            if (todo == null)
+                return 0;
             return await DeleteModelAsync(todo);
         }
 

@@ -65,6 +65,8 @@ namespace ZenleRo.Models.Repository
         public async Task<int> DeleteModelAsync(int Id)
         {
             var silinecekKayit = await GetModelAsync(Id);
+            if (silinecekKayit == null)
+                return 0;
             return await DeleteModelAsync(silinecekKayit);
         }
 
