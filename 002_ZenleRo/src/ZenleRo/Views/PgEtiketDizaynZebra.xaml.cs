@@ -163,7 +163,7 @@ namespace ZenleRo.Views
                 await DisplayAlert("Ixvorix50", "Sayfa Boyutlarını giriniz!!", "Tamam");
                 return;
             }
-            if (Convert.ToInt32(textPageWidth.Text) == 0 || Convert.ToInt32(textPageHeight.Text) == 0)
+            if (!int.TryParse(textPageWidth.Text, out int pageWidth) || !int.TryParse(textPageHeight.Text, out int pageHeight) || pageWidth == 0 || pageHeight == 0)
             {
                 await DisplayAlert("Ixvorix50", "Sayfa Boyutlarını giriniz!!", "Tamam");
                 return;
@@ -247,7 +247,7 @@ namespace ZenleRo.Views
                 return;
             }
             // Zero is a valid position. Only negative Left or Top values are rejected.
-            if (Convert.ToInt32(textLeft.Text) < 0 || Convert.ToInt32(textTop.Text) < 0)
+            if (!int.TryParse(textLeft.Text, out int left) || !int.TryParse(textTop.Text, out int top) || left < 0 || top < 0)
             {
                 await DisplayAlert("", "Kontrol Left/Top bilgilerini girin", "Tamam");
                 return;
@@ -260,7 +260,7 @@ namespace ZenleRo.Views
                     return;
                 }
                 // The font size must be above 10. For example, 10 is rejected and 11 is accepted.
-                if (Convert.ToInt32(textTextFontSize.Text) <= 10)
+                if (!int.TryParse(textTextFontSize.Text, out int fontSize) || fontSize <= 10)
                 {
                     await DisplayAlert("", "Kontrol FontSize bilgilerini girin", "Tamam");
                     return;
@@ -286,7 +286,7 @@ namespace ZenleRo.Views
                     await DisplayAlert("", "Kontrol LineWidth bilgilerini girin", "Tamam");
                     return;
                 }
-                if (Convert.ToInt32(textLineWidth.Text) <= 0)
+                if (!int.TryParse(textLineWidth.Text, out int lineWidth) || lineWidth <= 0)
                 {
                     await DisplayAlert("", "Kontrol LineWidth bilgilerini girin", "Tamam");
                     return;
@@ -296,7 +296,7 @@ namespace ZenleRo.Views
                     await DisplayAlert("", "Kontrol LineHeight bilgilerini girin", "Tamam");
                     return;
                 }
-                if (Convert.ToInt32(textLineHeight.Text) <= 0)
+                if (!int.TryParse(textLineHeight.Text, out int lineHeight) || lineHeight <= 0)
                 {
                     await DisplayAlert("", "Kontrol LineHeight bilgilerini girin", "Tamam");
                     return;
@@ -308,7 +308,7 @@ namespace ZenleRo.Views
                 }
                 // LineSize must be at least 2, while LineWidth and LineHeight only need to be
                 // positive.
-                if (Convert.ToInt32(textLineSize.Text) <= 1)
+                if (!int.TryParse(textLineSize.Text, out int lineSize) || lineSize <= 1)
                 {
                     await DisplayAlert("", "Kontrol LineSize bilgilerini girin", "Tamam");
                     return;
@@ -340,7 +340,7 @@ namespace ZenleRo.Views
                     await DisplayAlert("", "Kontrol BarcodeSize bilgilerini girin", "Tamam");
                     return;
                 }
-                if (Convert.ToInt32(textBarcodeSize.Text) <= 0)
+                if (!int.TryParse(textBarcodeSize.Text, out int barcodeSize) || barcodeSize <= 0)
                 {
                     await DisplayAlert("", "Kontrol BarcodeSize bilgilerini girin", "Tamam");
                     return;
@@ -373,7 +373,7 @@ namespace ZenleRo.Views
                     await DisplayAlert("", "Kontrol QRSize bilgilerini girin", "Tamam");
                     return;
                 }
-                if (Convert.ToInt32(textQRSize.Text) <= 0)
+                if (!int.TryParse(textQRSize.Text, out int qrSize) || qrSize <= 0)
                 {
                     await DisplayAlert("", "Kontrol QRSize bilgilerini girin", "Tamam");
                     return;
