@@ -221,6 +221,10 @@ namespace ZenleRo.Views
                         await App.sewooSdk.Print(SewooPrinterManager.EtiketSablon);
                         SewooPrinterManager.RemoveEtiketYerliUretim();
                     }
+                    else
+                    {
+                        await DisplayAlert(appLanguage.Shared_AppName, "Bluetooth Cihazına Bağlanılamadı!", appLanguage.Shared_OK);
+                    }
                     if (!clsGenel._btAutoConn)
                     {
                         await App.sewooSdk.DisConnect();
