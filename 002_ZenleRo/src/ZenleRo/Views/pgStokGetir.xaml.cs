@@ -69,12 +69,15 @@ namespace ZenleRo.Views
             });
         }
 
+        int aramaNo;
+
         /// <summary>
         /// Shows the local products; with a search text only those whose barcode, code or description
         /// contains it, case ignored.
         /// </summary>
         async Task Liste(string ara)
         {
+            int no = ++aramaNo;
             lblLoading.IsVisible = true;
             try
             {
@@ -83,7 +86,8 @@ namespace ZenleRo.Views
                 {
                     urunler = urunler.Where(x => Icerir(x.BARKOD, ara) || Icerir(x.KOD, ara) || Icerir(x.ACIKLAMA, ara)).ToList();
                 }
-                ViewYukle(urunler);
+                if (no == aramaNo)
+                    ViewYukle(urunler);
             }
             finally
             {
