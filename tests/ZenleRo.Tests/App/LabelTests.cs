@@ -209,7 +209,7 @@ namespace ZenleRo.Tests.App
             Assert.EndsWith("getvar \"device.languages\"\r\n^XA^XZ", Printed());
         }
 
-        /// <summary>J9/J22/J23: with no printer address the label page asks for a paired one (PgBluetooth) and prints there; an unpaired address fails with an alert on TSC and Zebra and nothing is sent.</summary>
+        /// <summary>J9/J22/J23: with no printer address the label page asks for a paired one (PgBluetooth) and prints there; an unpaired address fails with an alert on TSC, Zebra and Sewoo (label page and Quick popup, which lists nothing) and nothing is sent.</summary>
         [Fact]
         public void PrinterAddressNoneOrUnpaired()
         {
@@ -220,6 +220,16 @@ namespace ZenleRo.Tests.App
             Do("enter textSearch");
             Assert.Contains("\"Bluetooth Bağlantısı Yapılamadı!\"", Do("click btnYazdir"));
             Do("answer yes");
+            clsGenel._btDeviceCompany = BluetoothCompany.SEWOO;
+            Assert.Contains("\"Bluetooth Cihazına Bağlanılamadı!\"", Do("click btnYazdir"));
+            Do("answer yes");
+            clsGenel._barkodTip = IxvoRix.IxvorixSdk.Sewoo.EBarkodOkuyucu.Hizli;
+            Do("click btnBarkod");
+            Assert.Contains("\"Bluetooth Cihazına Bağlanılamadı!\"", Do("set textBarcode " + Barkod));
+            var screen = Do("answer yes");
+            Assert.Contains("listUrun ListView: 0 rows", screen);
+            Assert.DoesNotContain("yazdırıldı", screen);
+            Do("back");
             clsGenel._btDeviceCompany = BluetoothCompany.ZEBRA;
             Assert.Contains("\"Exception:read failed", Do("click btnYazdir"));
             Do("answer yes");

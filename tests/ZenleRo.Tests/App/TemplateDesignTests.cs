@@ -47,16 +47,20 @@ namespace ZenleRo.Tests.App
             Assert.Equal(("Text", " <urunadi> ", 80, 50), (row.Type, row.Text, row.W, row.H));
         }
 
-        /// <summary>J14: in an existing TSC template a row is edited, the label size saved onto every row, and a row deleted.</summary>
+        /// <summary>J14: in an existing TSC template a row is edited, the label size saved onto every row, and a row deleted; a field that is not a whole number is refused.</summary>
         [Fact]
         public void TscDesignerEditsResizesAndDeletesRows()
         {
             var screen = Designer("TSC", "ETIKET TR");
             Assert.Contains("listIslemler ListView: 6 rows", screen);
             Do("select listIslemler urunfiyat");
+            Do("set textX 1.5");
+            Do("click btnKaydet");
             Do("set textX 300");
             Assert.Contains("urunfiyat | Text | <urunfiyat> | 300 | 50", Do("click btnKaydet"));
 
+            Do("set textW 7.5");
+            Do("click btnWHSave");
             Do("set textW 70");
             Do("click btnWHSave");
             Assert.All(Rows<TblTscPrinter>(r => r.SchemeName == "ETIKET TR"), r => Assert.Equal(70, r.W));
@@ -114,7 +118,7 @@ namespace ZenleRo.Tests.App
             Assert.Single(names, n => n == "ETIKET TR");
         }
 
-        /// <summary>J15: in an existing Zebra template the page size updates its own page row and an element is edited in place; a font size of 10 or less is refused; an element added prints before the page end.</summary>
+        /// <summary>J15: in an existing Zebra template the page size updates its own page row and an element is edited in place; a font size of 10 or less, or not a whole number, is refused; an element added prints before the page end.</summary>
         [Fact]
         public void ZebraDesignerEditsExistingTemplate()
         {
@@ -127,9 +131,12 @@ namespace ZenleRo.Tests.App
             Assert.Equal(("ETIKET TR", 300), (page.SchemeName, page.PageHeight));
 
             Do("select listItems urunfiyat");
-            Do("set textTextFontSize 10");
-            Assert.Contains("Kontrol FontSize bilgilerini girin", Do("click btnSaveItem"));
-            Do("answer Tamam");
+            foreach (var size in new[] { "10", "1.5" })
+            {
+                Do("set textTextFontSize " + size);
+                Assert.Contains("Kontrol FontSize bilgilerini girin", Do("click btnSaveItem"));
+                Do("answer Tamam");
+            }
             Do("set textTextFontSize 60");
             Do("click btnSaveItem");
             var rows = Rows<TblZebraPrinter>(r => r.SchemeName == "ETIKET TR");
