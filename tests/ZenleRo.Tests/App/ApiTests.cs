@@ -44,7 +44,7 @@ namespace ZenleRo.Tests.App
         static async Task<string[]> Unsent() =>
             (await new SqliteHareket().GetAllModelListAsync("SELECT * FROM TBL_HAREKET WHERE AKTARILDI = 0")).Select(f => f.ACIKLAMA).ToArray();
 
-        /// <summary>J13: the connection page opens empty over an ERP setting, its test shows the server's refusal or success, Save stores the credentials with connection type 2, they load again and a stock fetch uses them in the same session.</summary>
+        /// <summary>The connection page opens empty over an ERP setting, its test shows the server's refusal or success, Save stores the credentials with connection type 2, they load again and a stock fetch uses them in the same session.</summary>
         [Fact]
         public async Task ConnectionSettingsTestAndSave()
         {
@@ -75,7 +75,7 @@ namespace ZenleRo.Tests.App
             Assert.Contains("lstUrunler ListView: 3 rows", Do("answer Tamam"));
         }
 
-        /// <summary>J16: from the menu, "All" with connection type 2 brings the store's items into TBL_URUNLER (a known barcode updated, not doubled) and lists them.</summary>
+        /// <summary>From the menu, "All" with connection type 2 brings the store's items into TBL_URUNLER (a known barcode updated, not doubled) and lists them.</summary>
         [Fact]
         public async Task StockFetchFromApi()
         {
@@ -99,7 +99,7 @@ namespace ZenleRo.Tests.App
                 urunler.Select(u => FormattableString.Invariant($"{u.ACIKLAMA}|{u.SFIYAT}|{u.BIRIM}|{u.LOKASYONNO}")));
         }
 
-        /// <summary>J19: pending files go to the API with their lines (one by its row action, the rest with Send), are marked sent and leave the list; a sent file is not sent again.</summary>
+        /// <summary>Pending files go to the API with their lines (one by its row action, the rest with Send), are marked sent and leave the list; a sent file is not sent again.</summary>
         [Fact]
         public async Task SendMovementsToApi()
         {
@@ -125,7 +125,7 @@ namespace ZenleRo.Tests.App
                     + string.Join(",", f["mobileFileDetails"].Select(d => FormattableString.Invariant($"{d["barcode"]}:{(decimal)d["quantity"]}")))));
         }
 
-        /// <summary>J16/J19: an expired token is refused, then renewed by IsTokenValid, after which the calls work again.</summary>
+        /// <summary>An expired token is refused, then renewed by IsTokenValid, after which the calls work again.</summary>
         [Fact]
         public async Task ExpiredTokenIsRenewed()
         {
@@ -139,7 +139,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(3, (await global::ZenleRo.App.integrationService.GetItemList("1")).Count);
         }
 
-        /// <summary>J13/J19: refused credentials store no token and calls fail with the server's message; with the server gone the token test fails with a message and a file sent stays unsent.</summary>
+        /// <summary>Refused credentials store no token and calls fail with the server's message; with the server gone the token test fails with a message and a file sent stays unsent.</summary>
         [Fact]
         public async Task RefusedAndUnreachable()
         {

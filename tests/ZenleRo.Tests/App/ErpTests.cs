@@ -91,7 +91,7 @@ namespace ZenleRo.Tests.App
             return rows;
         }
 
-        /// <summary>J16: from the menu, a full transfer from PostgreSQL that clears first brings the active products with their barcodes, masks and units and lists them.</summary>
+        /// <summary>From the menu, a full transfer from PostgreSQL that clears first brings the active products with their barcodes, masks and units and lists them.</summary>
         [Fact]
         public async Task FullTransferFromPostgreSql()
         {
@@ -117,7 +117,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(4, (await new SqliteBirim().GetAllModelListAsync()).Count);
         }
 
-        /// <summary>J16: without clearing, local products stay and ERP rows update theirs by key; all products (passive too) come without masks and units when those are off.</summary>
+        /// <summary>Without clearing, local products stay and ERP rows update theirs by key; all products (passive too) come without masks and units when those are off.</summary>
         [Fact]
         public async Task FullTransferWithoutClearing()
         {
@@ -141,7 +141,7 @@ namespace ZenleRo.Tests.App
             Assert.Empty(await new SqliteBirim().GetAllModelListAsync());
         }
 
-        /// <summary>J16: changed products in a date range from PostgreSQL, under Turkish and English cultures: changes applied with INFO notes, a product missing locally fetched (GetUrun_NPGSQL), the price view listing only price changes.</summary>
+        /// <summary>Changed products in a date range from PostgreSQL, under Turkish and English cultures: changes applied with INFO notes, a product missing locally fetched (GetUrun_NPGSQL), the price view listing only price changes.</summary>
         [Fact]
         public async Task ChangedProductsInDateRange()
         {
@@ -181,7 +181,7 @@ namespace ZenleRo.Tests.App
             }
         }
 
-        /// <summary>J19: pending files go to PostgreSQL with ids from the _ref counters, one through its row's action, then all; each is marked sent.</summary>
+        /// <summary>Pending files go to PostgreSQL with ids from the _ref counters, one through its row's action, then all; each is marked sent.</summary>
         [Fact]
         public async Task SendMovementsToPostgreSql()
         {
@@ -207,7 +207,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(new[] { "3|6" }, Rows(connection, "select (select sonsiraref from tbl_myahand_dosyalar_ref), (select sonsiraref from tbl_myahand_dosyalar_satir_ref)"));
         }
 
-        /// <summary>J16, J19: a wrong PostgreSQL connection string is reported on the date-range fetch, the full transfer and the send; nothing local changes.</summary>
+        /// <summary>A wrong PostgreSQL connection string is reported on the date-range fetch, the full transfer and the send; nothing local changes.</summary>
         [Fact]
         public async Task WrongPostgreSqlConnectionIsReported()
         {
@@ -232,7 +232,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(new[] { "MK-A" }, await Unsent());
         }
 
-        /// <summary>J16, J19: with Oracle (0) and MS SQL (1) unreachable, the date-range fetch, the full transfer and the send report the connection failure; nothing is marked sent.</summary>
+        /// <summary>With Oracle (0) and MS SQL (1) unreachable, the date-range fetch, the full transfer and the send report the connection failure; nothing is marked sent.</summary>
         [Fact]
         public async Task OracleAndMsSqlConnectionFailuresAreReported()
         {
@@ -265,7 +265,7 @@ namespace ZenleRo.Tests.App
             }
         }
 
-        /// <summary>J17: "Ürün Barkodu Getir" asks Update or Skip, then reports the Oracle connection failure; local barcodes stay as they were.</summary>
+        /// <summary>"Ürün Barkodu Getir" asks Update or Skip, then reports the Oracle connection failure; local barcodes stay as they were.</summary>
         [Fact]
         public async Task BarcodeSyncReportsOracleFailure()
         {

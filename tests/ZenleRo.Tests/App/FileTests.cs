@@ -34,7 +34,7 @@ namespace ZenleRo.Tests.App
 
         static TblHareket_Item[] Lines() => new SqliteHareket_Item().GetAllModelListAsync().Result.OrderBy(i => i.ID).ToArray();
 
-        /// <summary>J4: a file is created as prefix + typed text, a duplicate name is refused, pending/all filter sent files, a file opens with its lines and is deleted with them.</summary>
+        /// <summary>A file is created as prefix + typed text, a duplicate name is refused, pending/all filter sent files, a file opens with its lines and is deleted with them.</summary>
         [Fact]
         public void FileListCreatesOpensFiltersAndDeletes()
         {
@@ -66,7 +66,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal("MK_010125_SENT", Assert.Single(new SqliteHareket().GetAllModelListAsync().Result).ACIKLAMA);
         }
 
-        /// <summary>J5: a barcode is added with a decimal quantity, a camera scan fills the barcode, a line's quantity is edited and a line is deleted.</summary>
+        /// <summary>A barcode is added with a decimal quantity, a camera scan fills the barcode, a line's quantity is edited and a line is deleted.</summary>
         [Fact]
         public void LinesAreAddedScannedEditedAndDeleted()
         {
@@ -89,7 +89,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(7, Assert.Single(Lines()).MIKTAR);
         }
 
-        /// <summary>J5: an unknown barcode is kept as TANIMSIZ when stock check (parameter 2) is on and the user agrees; with it off a weighed barcode resolves through its mask to the product and the weight.</summary>
+        /// <summary>An unknown barcode is kept as TANIMSIZ when stock check (parameter 2) is on and the user agrees; with it off a weighed barcode resolves through its mask to the product and the weight.</summary>
         [Fact]
         public void UnknownBarcodesAreAskedOrResolvedThroughMasks()
         {
@@ -109,7 +109,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(new[] { "999 TANIMSIZ 1", "2712345 PEYNIR 1.25" }, Lines().Select(l => l.BARKOD + " " + l.ACIKLAMA + " " + l.MIKTAR).ToArray());
         }
 
-        /// <summary>J5: with "Aynı Barkodu Topla" on, the same barcode adds to its line; off, it makes a new line.</summary>
+        /// <summary>With "Aynı Barkodu Topla" on, the same barcode adds to its line; off, it makes a new line.</summary>
         [Fact]
         public void SameBarcodeIsSummedOnlyWhenTheParameterSaysSo()
         {
@@ -131,7 +131,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(new double[] { 5, 1 }, Lines().Select(l => l.MIKTAR).ToArray());
         }
 
-        /// <summary>J5: in serial mode a typed or camera-scanned EAN-13 adds one line of 1 after the detail confirmation, and a weighed barcode one line of its weight.</summary>
+        /// <summary>In serial mode a typed or camera-scanned EAN-13 adds one line of 1 after the detail confirmation, and a weighed barcode one line of its weight.</summary>
         [Fact]
         public void SerialModeAddsOneLinePerBarcode()
         {
@@ -154,7 +154,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(new[] { "ELMA 1", "PEYNIR 1", "PEYNIR 1.25" }, Lines().Select(l => l.ACIKLAMA + " " + l.MIKTAR).ToArray());
         }
 
-        /// <summary>J18: the menu's product delete asks, then removes every product and barcode.</summary>
+        /// <summary>The menu's product delete asks, then removes every product and barcode.</summary>
         [Fact]
         public void MenuDeletesAllProductsAndBarcodes()
         {

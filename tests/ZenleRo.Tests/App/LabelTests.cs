@@ -40,7 +40,7 @@ namespace ZenleRo.Tests.App
 
         static string Param(string name) => new SqliteParametre().ParamGetir(name).Result.Param_Deger;
 
-        /// <summary>J9: a product read with the camera is shown and its label printed with the seeded default template on TSC (TSPL) and on Zebra (ZPL).</summary>
+        /// <summary>A product read with the camera is shown and its label printed with the seeded default template on TSC (TSPL) and on Zebra (ZPL).</summary>
         [Fact]
         public void LabelPagePrintsFoundProductOnTscAndZebra()
         {
@@ -66,7 +66,7 @@ namespace ZenleRo.Tests.App
             Assert.EndsWith("^XZ", zpl);
         }
 
-        /// <summary>J9: the Quick reader type is stored in parameter "barcode" and opens the serial popup, which after a plain start prints one label per scanned barcode on TSC, Zebra and Sewoo and lists them.</summary>
+        /// <summary>The Quick reader type is stored in parameter "barcode" and opens the serial popup, which after a plain start prints one label per scanned barcode on TSC, Zebra and Sewoo and lists them.</summary>
         [Fact]
         public void QuickReaderPrintsOneLabelPerScan()
         {
@@ -92,7 +92,7 @@ namespace ZenleRo.Tests.App
             Assert.Contains("toast: \"ELMA isimli ürün yazdırıldı.\"", screen);
         }
 
-        /// <summary>J9: the Terminal reader type, not stored, reads the barcode from the terminal popup and shows its product.</summary>
+        /// <summary>The Terminal reader type, not stored, reads the barcode from the terminal popup and shows its product.</summary>
         [Fact]
         public void TerminalReaderShowsProduct()
         {
@@ -110,7 +110,7 @@ namespace ZenleRo.Tests.App
             Assert.Contains("textUrunAciklama Label: \"ELMA\"", screen);
         }
 
-        /// <summary>J11: Bluetooth Test 2 prints the built-in TSC test label (no barcode) on the chosen printer.</summary>
+        /// <summary>Bluetooth Test 2 prints the built-in TSC test label (no barcode) on the chosen printer.</summary>
         [Fact]
         public void BluetoothTest2PrintsTscTestLabel()
         {
@@ -123,7 +123,7 @@ namespace ZenleRo.Tests.App
             Assert.EndsWith("PRINT 1,1\r\n", tspl);
         }
 
-        /// <summary>J22: the settings page's printer test prints the TSC test label with the default template.</summary>
+        /// <summary>The settings page's printer test prints the TSC test label with the default template.</summary>
         [Fact]
         public void SettingsTestPrintsTscLabel()
         {
@@ -136,7 +136,7 @@ namespace ZenleRo.Tests.App
             Assert.EndsWith("PRINT 1,1\r\n", tspl);
         }
 
-        /// <summary>J23: the settings page's printer test prints the Zebra test label (ZPL over LinkOS) with the default template.</summary>
+        /// <summary>The settings page's printer test prints the Zebra test label (ZPL over LinkOS) with the default template.</summary>
         [Fact]
         public void SettingsTestPrintsZebraLabel()
         {
@@ -151,7 +151,7 @@ namespace ZenleRo.Tests.App
             Assert.EndsWith("^XZ", zpl);
         }
 
-        /// <summary>J9/J12: with no printer brand the label page, the serial popup and the settings test say so and print nothing.</summary>
+        /// <summary>With no printer brand the label page, the serial popup and the settings test say so and print nothing.</summary>
         [Fact]
         public void NoBrandPrintsNothing()
         {
@@ -174,7 +174,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal("", PrinterOutput());
         }
 
-        /// <summary>J9: a short code padded to EAN13 finds its product through the extra-barcode table; an unknown one shows ProductIsNotNull, clears the fields and nothing can be printed.</summary>
+        /// <summary>A short code padded to EAN13 finds its product through the extra-barcode table; an unknown one shows ProductIsNotNull, clears the fields and nothing can be printed.</summary>
         [Fact]
         public void LabelPageLookupAndProductNotFound()
         {
@@ -193,7 +193,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal("", PrinterOutput());
         }
 
-        /// <summary>J9/J22/J23: a template with no rows prints nothing on TSC and an empty label on Zebra.</summary>
+        /// <summary>A template with no rows prints nothing on TSC and an empty label on Zebra.</summary>
         [Fact]
         public void TemplateWithNoRows()
         {
@@ -209,7 +209,7 @@ namespace ZenleRo.Tests.App
             Assert.EndsWith("getvar \"device.languages\"\r\n^XA^XZ", Printed());
         }
 
-        /// <summary>J9/J22/J23: with no printer address the label page asks for a paired one (PgBluetooth) and prints there; an unpaired address fails with an alert on TSC, Zebra and Sewoo (label page and Quick popup, which lists nothing) and nothing is sent.</summary>
+        /// <summary>With no printer address the label page asks for a paired one (PgBluetooth) and prints there; an unpaired address fails with an alert on TSC, Zebra and Sewoo (label page and Quick popup, which lists nothing) and nothing is sent.</summary>
         [Fact]
         public void PrinterAddressNoneOrUnpaired()
         {

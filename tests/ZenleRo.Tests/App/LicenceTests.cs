@@ -9,7 +9,7 @@ namespace ZenleRo.Tests.App
 {
     public class LicenceTests : AppTest
     {
-        /// <summary>J2: the licence page shows the number made from the device serial; a wrong or empty password saves nothing.</summary>
+        /// <summary>The licence page shows the number made from the device serial; a wrong or empty password saves nothing.</summary>
         [Fact]
         public async System.Threading.Tasks.Task LicencePageRefusesWrongPasswords()
         {

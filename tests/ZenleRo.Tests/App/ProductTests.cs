@@ -30,7 +30,7 @@ namespace ZenleRo.Tests.App
 
         static TblUrun[] Urunler() => new SqliteUrun().GetAllModelListAsync().Result.ToArray();
 
-        /// <summary>J6: from the menu tile, a typed short barcode is padded to EAN13 and found, its extra barcodes are listed, and the product is deleted with the delete reported.</summary>
+        /// <summary>From the menu tile, a typed short barcode is padded to EAN13 and found, its extra barcodes are listed, and the product is deleted with the delete reported.</summary>
         [Fact]
         public void PriceCheckFindsPaddedBarcodeListsExtraBarcodesAndDeletes()
         {
@@ -53,7 +53,7 @@ namespace ZenleRo.Tests.App
             Assert.Empty(Urunler());
         }
 
-        /// <summary>J6: the camera finds a product by its extra barcode (TBL_BARKODLAR), and a pick from the product list shows the picked product.</summary>
+        /// <summary>The camera finds a product by its extra barcode (TBL_BARKODLAR), and a pick from the product list shows the picked product.</summary>
         [Fact]
         public void PriceCheckByCameraAndProductList()
         {
@@ -73,7 +73,7 @@ namespace ZenleRo.Tests.App
             Assert.Contains("textAdi Entry: \"ZEYTIN\"", screen);
         }
 
-        /// <summary>J6: a barcode shared by several unit rows of one product shows the row of that barcode; an unknown barcode is reported and clears the page.</summary>
+        /// <summary>A barcode shared by several unit rows of one product shows the row of that barcode; an unknown barcode is reported and clears the page.</summary>
         [Fact]
         public void PriceCheckLookupRules()
         {
@@ -91,7 +91,7 @@ namespace ZenleRo.Tests.App
             Assert.Contains("(disabled)", screen.Split('\n').Single(l => l.Contains("btnSil")));
         }
 
-        /// <summary>J7: the list opened from the price check shows the products of the configured units only and hands the picked one back.</summary>
+        /// <summary>The list opened from the price check shows the products of the configured units only and hands the picked one back.</summary>
         [Fact]
         public void ProductListShowsConfiguredUnitsAndPicksForCaller()
         {
@@ -109,7 +109,7 @@ namespace ZenleRo.Tests.App
             Assert.Contains("textAdi Entry: \"ARMUT\"", Do("select lstUrunler ARMUT"));
         }
 
-        /// <summary>J7: search starts at three characters and, when remembering is on, the last search comes back when the list is opened again; off, it is forgotten.</summary>
+        /// <summary>Search starts at three characters and, when remembering is on, the last search comes back when the list is opened again; off, it is forgotten.</summary>
         [Fact]
         public void ProductListSearchIsRememberedOnlyWhenSet()
         {
@@ -134,7 +134,7 @@ namespace ZenleRo.Tests.App
             Assert.Contains("lstUrunler ListView: 2 rows", screen);
         }
 
-        /// <summary>J7: a product added from the list's new button shows in the list on return.</summary>
+        /// <summary>A product added from the list's new button shows in the list on return.</summary>
         [Fact]
         public void ProductListShowsProductAddedFromIt()
         {
@@ -152,7 +152,7 @@ namespace ZenleRo.Tests.App
             Assert.Contains("UZUM", screen);
         }
 
-        /// <summary>J8: a product entered from the price check's new button is saved (unit KG, decimal CEVKAT and price kept) and then found by the price check.</summary>
+        /// <summary>A product entered from the price check's new button is saved (unit KG, decimal CEVKAT and price kept) and then found by the price check.</summary>
         [Fact]
         public void ProductEntryAddsProduct()
         {
@@ -176,7 +176,7 @@ namespace ZenleRo.Tests.App
             Assert.Contains("textCK Entry: \"" + 2.5 + "\"", Do("enter txtAra"));
         }
 
-        /// <summary>J8: a new product with a barcode already stored, or with an empty barcode or name, is refused and the page stays open.</summary>
+        /// <summary>A new product with a barcode already stored, or with an empty barcode or name, is refused and the page stays open.</summary>
         [Fact]
         public void ProductEntryRefusesDuplicateBarcode()
         {

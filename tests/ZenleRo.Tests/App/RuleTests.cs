@@ -18,7 +18,7 @@ namespace ZenleRo.Tests.App
             clsGenel._urunBirimTanimlari = "";
         }
 
-        /// <summary>J25: IsVal reads the leading integer (sign, then digits up to the first other character), else 0.</summary>
+        /// <summary>IsVal reads the leading integer (sign, then digits up to the first other character), else 0.</summary>
         [Theory]
         [InlineData("42", 42)]
         [InlineData("-45kg", -45)]
@@ -29,7 +29,7 @@ namespace ZenleRo.Tests.App
         [InlineData("99999999999", 0)]
         public void IsValReadsTheLeadingInteger(string text, int value) => Assert.Equal(value, clsGenel.IsVal(text));
 
-        /// <summary>J25: IsCDbl drops currency signs, '%', spaces and "km" before parsing; empty or unreadable text is 0.</summary>
+        /// <summary>IsCDbl drops currency signs, '%', spaces and "km" before parsing; empty or unreadable text is 0.</summary>
         [Theory]
         [InlineData("12.5 TL", 12.5)]
         [InlineData("₺3", 3)]
@@ -41,7 +41,7 @@ namespace ZenleRo.Tests.App
         [InlineData("abc", 0)]
         public void IsCDblReadsAmounts(string text, double value) => Assert.Equal(value, clsGenel.IsCDbl(text));
 
-        /// <summary>J25: IsString turns null into ""; TrueFalse_01 is true only for "1".</summary>
+        /// <summary>IsString turns null into ""; TrueFalse_01 is true only for "1".</summary>
         [Theory]
         [InlineData(null, "", false)]
         [InlineData("", "", false)]
@@ -54,7 +54,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(asFlag, clsGenel.TrueFalse_01(text));
         }
 
-        /// <summary>J25: isDateValue reads a date; the text DateTime.ToString gives reads back; a date in or before 1900 or unreadable text gives default(DateTime), or now when asked.</summary>
+        /// <summary>IsDateValue reads a date; the text DateTime.ToString gives reads back; a date in or before 1900 or unreadable text gives default(DateTime), or now when asked.</summary>
         [Theory]
         [InlineData("2024-03-05 10:20:30", false, "2024-03-05 10:20:30")]
         [InlineData("03/05/2024 10:20:30", false, "2024-03-05 10:20:30")]
@@ -71,7 +71,7 @@ namespace ZenleRo.Tests.App
                 Assert.Equal(expected == null ? default : DateTime.Parse(expected, CultureInfo.InvariantCulture), value);
         }
 
-        /// <summary>J25: the product unit setting becomes a lower-case list, whatever the spaces around the commas (H10).</summary>
+        /// <summary>The product unit setting becomes a lower-case list, whatever the spaces around the commas.</summary>
         [Theory]
         [InlineData("'adet' ,'kg'", "adet|kg")]
         [InlineData("'Adet', 'KG', 'kilogram'", "adet|kg|kilogram")]
@@ -83,13 +83,13 @@ namespace ZenleRo.Tests.App
             Assert.Equal(units, string.Join("|", clsGenel.UrunBirimTanimlari));
         }
 
-        /// <summary>J25: a label description is cleared of Turkish letters and upper-cased, as the label printers get it.</summary>
+        /// <summary>A label description is cleared of Turkish letters and upper-cased, as the label printers get it.</summary>
         [Theory]
         [InlineData("Şişe çığ", "SISE CIG")]
         [InlineData("Öğün süt İnek", "OGUN SUT INEK")]
         public void LabelTextIsUpperCaseAscii(string text, string label) => Assert.Equal(label, clsGenel.BuyukHarfeCevir(clsGenel.TurkceKarekterTemizle(text)));
 
-        /// <summary>J25: yaziIle writes 0 to 99 in Turkish words, tens and units joined; other numbers give "".</summary>
+        /// <summary>YaziIle writes 0 to 99 in Turkish words, tens and units joined; other numbers give "".</summary>
         [Theory]
         [InlineData(7, "yedi")]
         [InlineData(30, "otuz")]

@@ -12,7 +12,7 @@ namespace ZenleRo.Tests.App
 {
     public class ServiceTests : AppTest
     {
-        /// <summary>J24: ICihaz gives the serial from ANDROID_ID, Android, the database under HOME and the decimal separator; its toast shows on the phone and AppClose closes the app.</summary>
+        /// <summary>ICihaz gives the serial from ANDROID_ID, Android, the database under HOME and the decimal separator; its toast shows on the phone and AppClose closes the app.</summary>
         [Fact]
         public void DeviceService()
         {
@@ -29,7 +29,7 @@ namespace ZenleRo.Tests.App
             Assert.Contains("app closed", Do("wait 0"));
         }
 
-        /// <summary>J24: IDeviceLog writes to the phone's log; IKeyboard hides the soft keyboard an entry opened.</summary>
+        /// <summary>IDeviceLog writes to the phone's log; IKeyboard hides the soft keyboard an entry opened.</summary>
         [Fact]
         public void LogAndKeyboard()
         {
@@ -44,7 +44,7 @@ namespace ZenleRo.Tests.App
             Assert.False(keyboard.IsAcceptingText);
         }
 
-        /// <summary>J24: IUpdate reads the app's version and the server's (a file:// address), downloads the package, opens it with the installer and deletes it; a missing server file gives no version.</summary>
+        /// <summary>IUpdate reads the app's version and the server's (a file:// address), downloads the package, opens it with the installer and deletes it; a missing server file gives no version.</summary>
         [Fact]
         public void UpdateService()
         {
@@ -68,7 +68,7 @@ namespace ZenleRo.Tests.App
             Assert.True(Phone.Closed);
         }
 
-        /// <summary>J24: the quantity entry of pgMalKabulGirisi (CustomEntry, numeric renderer) drops the letters typed into it.</summary>
+        /// <summary>The quantity entry of pgMalKabulGirisi (CustomEntry, numeric renderer) drops the letters typed into it.</summary>
         [Fact]
         public void NumericEntryDropsLetters()
         {
@@ -77,7 +77,7 @@ namespace ZenleRo.Tests.App
             Assert.Contains("textMiktar CustomEntry: \"12.5\"", Do("set textMiktar 1a2.5b"));
         }
 
-        /// <summary>J24: SoundPlayer's tone reaches the phone's audio output as 16-bit mono PCM at 22050 Hz (audio.wav).</summary>
+        /// <summary>SoundPlayer's tone reaches the phone's audio output as 16-bit mono PCM at 22050 Hz (audio.wav).</summary>
         [Fact]
         public void SoundPlayerPlaysATone()
         {

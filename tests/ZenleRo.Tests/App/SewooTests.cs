@@ -23,7 +23,7 @@ namespace ZenleRo.Tests.App
             ZenleRo.App.sewooSdk = null;
         }
 
-        /// <summary>J10: Bluetooth Test 1 with no stored printer asks for one (closing the list sends nothing), stores the chosen one and sends the ZPL test label to it.</summary>
+        /// <summary>Bluetooth Test 1 with no stored printer asks for one (closing the list sends nothing), stores the chosen one and sends the ZPL test label to it.</summary>
         [Fact]
         public async Task BluetoothTest1SendsZpl()
         {
@@ -41,7 +41,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(Printer, (await new SqliteParametre().ParamGetir(TblParametre.PRMADI_BLUETOOTH)).Param_Deger);
         }
 
-        /// <summary>J12: Settings open from the menu with the stored values; what is changed on the page, the chosen brand, device and label template are saved and take effect.</summary>
+        /// <summary>Settings open from the menu with the stored values; what is changed on the page, the chosen brand, device and label template are saved and take effect.</summary>
         [Fact]
         public async Task SettingsLoadAndSave()
         {
@@ -71,7 +71,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal("SEWOO", clsGenel._btDeviceCompany);
         }
 
-        /// <summary>J12: the Sewoo test from Settings asks for a brand first, then connects to the chosen printer and, when asked to, prints the test page (ESC/POS) before it disconnects.</summary>
+        /// <summary>The Sewoo test from Settings asks for a brand first, then connects to the chosen printer and, when asked to, prints the test page (ESC/POS) before it disconnects.</summary>
         [Fact]
         public void SettingsTestsTheSewooPrinter()
         {
@@ -94,7 +94,7 @@ namespace ZenleRo.Tests.App
             Assert.False(DependencyService.Get<ISewooSdk>().IsConnect);
         }
 
-        /// <summary>J12: the label template chosen in Settings opens in the TSC or Zebra designer (Sewoo has none), a blank one asks to create a new one, and the connection settings open.</summary>
+        /// <summary>The label template chosen in Settings opens in the TSC or Zebra designer (Sewoo has none), a blank one asks to create a new one, and the connection settings open.</summary>
         [Fact]
         public void SettingsOpenTheDesignersAndConnectionSettings()
         {
@@ -123,7 +123,7 @@ namespace ZenleRo.Tests.App
             Assert.IsType<pgParam_Connection>(Phone.Top);
         }
 
-        /// <summary>J21: after a plain start, a barcode read in PgEtiketlemeSeri prints the product's Sewoo label (name, barcode, price, and the domestic mark when asked) and lists it; an unknown barcode prints nothing.</summary>
+        /// <summary>After a plain start, a barcode read in PgEtiketlemeSeri prints the product's Sewoo label (name, barcode, price, and the domestic mark when asked) and lists it; an unknown barcode prints nothing.</summary>
         [Fact]
         public async Task SerialLabellingPrintsSewooLabels()
         {
@@ -148,7 +148,7 @@ namespace ZenleRo.Tests.App
                 Assert.Contains(part, label);
         }
 
-        /// <summary>J21: the receipt template's setters fill the QR, staff and date entries and insert lines before the template's cut (or at the end), and ISewooSdk prints them in that order.</summary>
+        /// <summary>The receipt template's setters fill the QR, staff and date entries and insert lines before the template's cut (or at the end), and ISewooSdk prints them in that order.</summary>
         [Fact]
         public async Task ReceiptTemplatePrintsThroughTheSdk()
         {

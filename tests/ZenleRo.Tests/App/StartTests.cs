@@ -25,7 +25,7 @@ namespace ZenleRo.Tests.App
             return Start();
         }
 
-        /// <summary>J1: the first start seeds parameters and label templates and shows the licence page in Turkish; a restart with English, a wrong licence and a Sewoo printer on auto-connect connects, toasts and shows the licence page.</summary>
+        /// <summary>The first start seeds parameters and label templates and shows the licence page in Turkish; a restart with English, a wrong licence and a Sewoo printer on auto-connect connects, toasts and shows the licence page.</summary>
         [Fact]
         public async Task StartSeedsConnectsAndChecksTheLicence()
         {
@@ -52,7 +52,7 @@ namespace ZenleRo.Tests.App
             await ZenleRo.App.sewooSdk.DisConnect();
         }
 
-        /// <summary>J1: auto-connect at start also reaches a stored TSC or Zebra printer, and toasts.</summary>
+        /// <summary>Auto-connect at start also reaches a stored TSC or Zebra printer, and toasts.</summary>
         [Fact]
         public async Task StartAutoConnectsTscAndZebra()
         {
@@ -69,7 +69,7 @@ namespace ZenleRo.Tests.App
             await ZenleRo.App.zebraSdk.DisConnect();
         }
 
-        /// <summary>J3: a release offered at start shows its dialog; "Maybe tomorrow" tells the SDK to postpone, and a mandatory release, with one button, to update.</summary>
+        /// <summary>A release offered at start shows its dialog; "Maybe tomorrow" tells the SDK to postpone, and a mandatory release, with one button, to update.</summary>
         [Fact]
         public void UpdateOfferTellsTheSdk()
         {
@@ -91,7 +91,7 @@ namespace ZenleRo.Tests.App
             }
         }
 
-        /// <summary>J20: choosing English in the menu asks, saves it and closes the app; the next start is in English. Cancelling changes nothing.</summary>
+        /// <summary>Choosing English in the menu asks, saves it and closes the app; the next start is in English. Cancelling changes nothing.</summary>
         [Fact]
         public void LanguageChangeIsSavedAndClosesTheApp()
         {
@@ -113,7 +113,7 @@ namespace ZenleRo.Tests.App
             Assert.Contains("btnMI_Language Button: \"English\"", Do("click btnMenu"));
         }
 
-        /// <summary>J20: About opens the vendor's site, Exit closes the app, and Back on the main page asks first (No stays, Yes closes).</summary>
+        /// <summary>About opens the vendor's site, Exit closes the app, and Back on the main page asks first (No stays, Yes closes).</summary>
         [Fact]
         public void AboutExitAndBackOnTheMainPage()
         {

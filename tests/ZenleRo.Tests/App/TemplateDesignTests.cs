@@ -24,7 +24,7 @@ namespace ZenleRo.Tests.App
         static T[] Rows<T>(System.Func<T, bool> where) where T : new()
             => _SqliteManager.database.Table<T>().ToListAsync().Result.Where(where).ToArray();
 
-        /// <summary>J14: a new TSC template gets a name, a label size and a text row whose placeholder is picked from the list.</summary>
+        /// <summary>A new TSC template gets a name, a label size and a text row whose placeholder is picked from the list.</summary>
         [Fact]
         public void TscDesignerCreatesTemplateWithPlaceholderRow()
         {
@@ -47,7 +47,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(("Text", " <urunadi> ", 80, 50), (row.Type, row.Text, row.W, row.H));
         }
 
-        /// <summary>J14: in an existing TSC template a row is edited, the label size saved onto every row, and a row deleted; a field that is not a whole number is refused.</summary>
+        /// <summary>In an existing TSC template a row is edited, the label size saved onto every row, and a row deleted; a field that is not a whole number is refused.</summary>
         [Fact]
         public void TscDesignerEditsResizesAndDeletesRows()
         {
@@ -73,7 +73,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(5, Rows<TblTscPrinter>(r => r.SchemeName == "ETIKET TR").Length);
         }
 
-        /// <summary>J15: a new Zebra template's page size and its text, box, barcode and QR elements are all stored under the typed name, which the settings then offer once.</summary>
+        /// <summary>A new Zebra template's page size and its text, box, barcode and QR elements are all stored under the typed name, which the settings then offer once.</summary>
         [Fact]
         public void ZebraDesignerCreatesTemplateUnderTypedName()
         {
@@ -118,7 +118,7 @@ namespace ZenleRo.Tests.App
             Assert.Single(names, n => n == "ETIKET TR");
         }
 
-        /// <summary>J15: in an existing Zebra template the page size updates its own page row and an element is edited in place; a font size of 10 or less, or not a whole number, is refused; an element added prints before the page end.</summary>
+        /// <summary>In an existing Zebra template the page size updates its own page row and an element is edited in place; a font size of 10 or less, or not a whole number, is refused; an element added prints before the page end.</summary>
         [Fact]
         public void ZebraDesignerEditsExistingTemplate()
         {

@@ -15,14 +15,14 @@ using ESCPOSPrinter = Com.Sewoo.Jpos.Printer.ESCPOSPrinter;
 namespace ZenleRo.Tests.Binding
 {
     /// <summary>
-    /// J26–J30: each binding member reaches its Java method with the caller's arguments. Printing
+    /// Each binding member reaches its Java method with the caller's arguments. Printing
     /// goes to the port connected last, so tests that print share one collection.
     /// </summary>
     [Collection("Sewoo printer")]
     public class BindingJobTests
     {
         [Fact]
-        public void J26_BluetoothPort_ForwardsConnectDisconnectDevicesAndStreams()
+        public void BluetoothPort_ForwardsConnectDisconnectDevicesAndStreams()
         {
             const string port = "com/sewoo/port/android/BluetoothPort";
             const string address = "AA:BB:CC:DD:EE:26";
@@ -53,7 +53,7 @@ namespace ZenleRo.Tests.Binding
         }
 
         [Fact]
-        public void J27_ESCPOSPrinter_ForwardsTextCodesImagesPaperPageModeStatusAndRawIO()
+        public void ESCPOSPrinter_ForwardsTextCodesImagesPaperPageModeStatusAndRawIO()
         {
             const string escpos = "com/sewoo/jpos/printer/ESCPOSPrinter";
             ESCPOSPrinter printer = null;
@@ -82,9 +82,9 @@ namespace ZenleRo.Tests.Binding
             AssertCalled(calls, escpos, "sendByte.([B)V", raw);
         }
 
-        /// <summary>J27: a printer made without a charset (none, or a connection) prints on the port connected last; one with a charset and a connection keeps the charset.</summary>
+        /// <summary>A printer made without a charset (none, or a connection) prints on the port connected last; one with a charset and a connection keeps the charset.</summary>
         [Fact]
-        public void J27_ESCPOSPrinter_OtherConstructorsPrintOnTheConnectedPort()
+        public void ESCPOSPrinter_OtherConstructorsPrintOnTheConnectedPort()
         {
             var folder = System.IO.Directory.CreateTempSubdirectory("j27-").FullName;
             System.Environment.SetEnvironmentVariable("BT_OUT", folder);
@@ -102,7 +102,7 @@ namespace ZenleRo.Tests.Binding
         }
 
         [Fact]
-        public void J28_LabelPrinters_ForwardCpclEplAndZplCommands()
+        public void LabelPrinters_ForwardCpclEplAndZplCommands()
         {
             var cpcl = new CPCLPrinter();
             var epl = new EPLPrinter();
@@ -130,7 +130,7 @@ namespace ZenleRo.Tests.Binding
         }
 
         [Fact]
-        public void J29_PagePrinterAndForms_ForwardLayoutAndStoredForms()
+        public void PagePrinterAndForms_ForwardLayoutAndStoredForms()
         {
             var lkp = new LKP31Printer();
             var forms = new FormPrinter();
@@ -156,7 +156,7 @@ namespace ZenleRo.Tests.Binding
         }
 
         [Fact]
-        public void J30_ServiceReaderImagesAndLog_ForwardTheirCalls()
+        public void ServiceReaderImagesAndLog_ForwardTheirCalls()
         {
             var service = new POSPrinterService();
             var msr = new CardReader();
