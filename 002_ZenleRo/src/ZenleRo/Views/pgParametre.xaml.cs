@@ -386,7 +386,7 @@ namespace ZenleRo.Views
                             // The N2 sample price follows the current culture: 3.99 prints as
                             // "3,99" under Turkish and "3.99" under English.
                             await TscSdkManager.EtiketYazdir(BraviNix.clsGenel._etiketDili,
-                                App.tscSdk.Port, "TEST URUN", string.Format("{0:N2}", (double)3.99), string.Format("{0:N2}", 3.99), DateTime.Now, "1234567890123",
+                                App.tscSdk.Port, "TEST URUN", string.Format("{0:N2}", 3.99), string.Format("{0:N2}", 3.99), DateTime.Now, "1234567890123",
                                 "Fiyatlara Kdv Dahildir", "TÜRKİYE", parabirimi, true);
                         }
                         else
@@ -405,7 +405,7 @@ namespace ZenleRo.Views
                             // 1234.99 with N2 gives "1.234,99" under Turkish and "1,234.99" under
                             // English.
                             await ZenleRo.IxvorixSdkMM50Ext.ZebraSdkMM50.EtiketYazdir(BraviNix.clsGenel._etiketDili,
-                                BraviNix.clsGenel._btDeviceMac, "TEST URUN", string.Format("{0:N2}", (double)1234.99), string.Format("{0:N2}", 1234.99),
+                                BraviNix.clsGenel._btDeviceMac, "TEST URUN", string.Format("{0:N2}", 1234.99), string.Format("{0:N2}", 1234.99),
                                 DateTime.Now, "1234567890123",
                                 "Fiyatlara Kdv Dahildir", "TURKIYE", "TL", true);
                         }

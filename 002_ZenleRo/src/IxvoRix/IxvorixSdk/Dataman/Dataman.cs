@@ -79,17 +79,17 @@ namespace IxvoRix.IxvorixSdk.Dataman
         AlwaysShow = 0x00000010,
         
         /// Stops the decoder attempting to decode the same poor quality code repeated over.
-        PessimisticCaching = (int)0x00000020,
+        PessimisticCaching = 0x00000020,
         
         /// Preview uses the full resolution of the camera image instead of a resized version. 
         /// This likely doubles the processing time.
-        HighResolution = (int)0x00000040,
+        HighResolution = 0x00000040,
         
         /// Preview works at a higher frame rate.
-        HighFrameRate = (int)0x00000080,
+        HighFrameRate = 0x00000080,
         
         /// Preview displays a close button.
-        ShowCloseButton = (int)0x00000100,
+        ShowCloseButton = 0x00000100,
     }
 
     /// <summary>

@@ -84,8 +84,6 @@ namespace IxvoRix.IxvorixSdk.Zebra
         /// <returns></returns>
         public async Task<bool> Print(string item)
         {
-            var item2 = item;
-            var result = false;
             try
             {
                 // The connection is reopened on every print, and the language check runs before
@@ -93,10 +91,9 @@ namespace IxvoRix.IxvorixSdk.Zebra
                 connection.Open();
                 if (!CheckPrinterLanguage(connection))
                     return false;
-                connection.Write(System.Text.Encoding.UTF8.GetBytes(item2));
+                connection.Write(System.Text.Encoding.UTF8.GetBytes(item));
 
-                result = true;
-                return result;
+                return true;
             }
             catch (Exception ex)
             {

@@ -144,7 +144,7 @@ namespace ZenleRo.Droid.ServicesHelper
             {
                
                 // _transactionStart is cleared only if closeport returns without throwing.
-                bt.closeport((int)2000);
+                bt.closeport(2000);
                 _transactionStart = false;
                 return true;
             }
@@ -164,11 +164,11 @@ namespace ZenleRo.Droid.ServicesHelper
             if (!_transactionStart)
             {
                 TransactionStart(port);
-                bt.printerfont((int)100, (int)50, "3", (int)0, (int)1, (int)1, message);
+                bt.printerfont(100, 50, "3", 0, 1, 1, message);
             }
             else
             {
-                bt.printerfont((int)100, (int)50, "3", (int)0, (int)1, (int)1, message);
+                bt.printerfont(100, 50, "3", 0, 1, 1, message);
             }
            
         }
@@ -188,22 +188,21 @@ namespace ZenleRo.Droid.ServicesHelper
                 bt.sendcommand("GAP 0 mm,0 mm\r\n");
                 bt.sendcommand("DIRECTION 1\r\n");
                 bt.clearbuffer();
-                bt.printerfont((int)100, (int)50, "3", (int)0, (int)1, (int)1, "TEST Word");
-                bt.barcode((int)100, (int)130, "128", (int)50, (int)1, (int)0, (int)3, (int)2, "123456");
-                bt.printlabel((int)1, (int)1);
-                bt.closeport((int)2000);
+                bt.printerfont(100, 50, "3", 0, 1, 1, "TEST Word");
+                bt.barcode(100, 130, "128", 50, 1, 0, 3, 2, "123456");
+                bt.printlabel(1, 1);
+                bt.closeport(2000);
                 return "Success";
             }
             catch (System.Exception ex)
             {
-                try { bt.closeport((int)2000); } catch (System.Exception) { }
+                try { bt.closeport(2000); } catch (System.Exception) { }
                 return ex.Message;
             }
         }
 
         /// <summary>
-        /// Type must be exactly "Text" or "Barcode"; any other row is skipped silently. Numeric
-        /// fields are cast to int, so fractions are truncated.
+        /// Type must be exactly "Text" or "Barcode"; any other row is skipped silently.
         /// </summary>
         public async Task Write(TblTscPrinter item, string port)
         {
@@ -212,9 +211,9 @@ namespace ZenleRo.Droid.ServicesHelper
                 TransactionStart(port);
             }
             if (item.Type == "Text")
-                bt.printerfont((int)item.X, (int)item.Y, item.Size, (int)item.Rotation, (int)item.XMultiplication, (int)item.YMultiplication, item.Text);
+                bt.printerfont(item.X, item.Y, item.Size, item.Rotation, item.XMultiplication, item.YMultiplication, item.Text);
             else if (item.Type == "Barcode")
-                bt.barcode((int)item.X, (int)item.Y, item.BarcodeType, (int)item.Height, (int)item.HumanReadable, (int)item.Rotation, (int)item.Narrow, (int)item.Wide, item.Text);
+                bt.barcode(item.X, item.Y, item.BarcodeType, item.Height, item.HumanReadable, item.Rotation, item.Narrow, item.Wide, item.Text);
         }
 
         /// <summary>
@@ -239,17 +238,17 @@ namespace ZenleRo.Droid.ServicesHelper
                 foreach (var item in items)
                 {
                     if (item.Type == "Text")
-                        bt.printerfont((int)item.X, (int)item.Y, item.Size, (int)item.Rotation, (int)item.XMultiplication, (int)item.YMultiplication, item.Text);
+                        bt.printerfont(item.X, item.Y, item.Size, item.Rotation, item.XMultiplication, item.YMultiplication, item.Text);
                     else if (item.Type == "Barcode")
-                        bt.barcode((int)item.X, (int)item.Y, item.BarcodeType, (int)item.Height, (int)item.HumanReadable, (int)item.Rotation, (int)item.Narrow, (int)item.Wide, item.Text);
+                        bt.barcode(item.X, item.Y, item.BarcodeType, item.Height, item.HumanReadable, item.Rotation, item.Narrow, item.Wide, item.Text);
                 }
-                bt.printlabel((int)1, (int)1);
-                bt.closeport((int)2000);
+                bt.printlabel(1, 1);
+                bt.closeport(2000);
             }
             catch (System.Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
-                try { bt.closeport((int)2000); } catch (System.Exception) { }
+                try { bt.closeport(2000); } catch (System.Exception) { }
             }
         }
 
