@@ -2,6 +2,8 @@ using System;
 
 namespace IxvoRix.IxvorixSdk.Sewoo
 {
+    using ZenleRo.IxvorixSdk.Sewoo;
+
     public class SewooPrinterItemModel
     {
         public SewooPrinterItemModel()
@@ -13,8 +15,8 @@ namespace IxvoRix.IxvorixSdk.Sewoo
         /// this constructor but null from the parameterless one.
         /// </summary>
         public SewooPrinterItemModel(string Value, bool Bold = false, bool Italic = false, bool Underline = false,
-                                    int TextSize = 24, int Alignment = 0, int QRSize = 7,
-                                    int BarcodeWidth = 40, int BarcodeHeight = 2, int Type = 0, string FixValue = "")
+                                    int TextSize = 24, int Alignment = EEscposAlignment.Left, int QRSize = 7,
+                                    int BarcodeWidth = 40, int BarcodeHeight = 2, int Type = EEscposType.Text, string FixValue = "")
         {
             this.Value = Value;
             this.Bold = Bold;

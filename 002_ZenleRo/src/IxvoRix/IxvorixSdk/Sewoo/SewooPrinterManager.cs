@@ -20,22 +20,22 @@ namespace IxvoRix.IxvorixSdk.Sewoo
         /// </summary>
         public static List<SewooPrinterItemModel> QFisSablon { get; set; } = new List<SewooPrinterItemModel>
         {
-            new SewooPrinterItemModel("Q-Fiş", true, false, false, 36, 1, 7, 40, 2, (int) EEscposType.Text, "<baslik>"),
-            new SewooPrinterItemModel("1", false, false, false, 24, 0, 7, 40, 2, (int) EEscposType.NewLine, ""),
+            new SewooPrinterItemModel("Q-Fiş", true, false, false, 36, EEscposAlignment.Center, 7, 40, 2, EEscposType.Text, "<baslik>"),
+            new SewooPrinterItemModel("1", false, false, false, 24, EEscposAlignment.Left, 7, 40, 2, EEscposType.NewLine, ""),
 
-            new SewooPrinterItemModel("", false, false, false, 24, 0, 7, 40, 2, (int) EEscposType.PaperCut, ""),
+            new SewooPrinterItemModel("", false, false, false, 24, EEscposAlignment.Left, 7, 40, 2, EEscposType.PaperCut, ""),
 
-            new SewooPrinterItemModel("Teşekkürler", true, false, false, 30, 1, 7, 40, 2, (int) EEscposType.Text, "<tesekkur>"),
-            new SewooPrinterItemModel("1", false, false, false, 24, 0, 7, 40, 2, (int) EEscposType.NewLine, ""),
+            new SewooPrinterItemModel("Teşekkürler", true, false, false, 30, EEscposAlignment.Center, 7, 40, 2, EEscposType.Text, "<tesekkur>"),
+            new SewooPrinterItemModel("1", false, false, false, 24, EEscposAlignment.Left, 7, 40, 2, EEscposType.NewLine, ""),
 
-            new SewooPrinterItemModel("<value>", false, false, false, 24, 1, 7, 40, 2, (int) EEscposType.QrCode, "<qr>"),
-            new SewooPrinterItemModel("1", false, false, false, 24, 0, 7, 40, 2, (int) EEscposType.NewLine, ""),
+            new SewooPrinterItemModel("<value>", false, false, false, 24, EEscposAlignment.Center, 7, 40, 2, EEscposType.QrCode, "<qr>"),
+            new SewooPrinterItemModel("1", false, false, false, 24, EEscposAlignment.Left, 7, 40, 2, EEscposType.NewLine, ""),
 
-            new SewooPrinterItemModel("Fiş Detay                 ", true, false, true, 24, 0, 7, 40, 2, (int) EEscposType.Text, "<fisdetay>"),
-            new SewooPrinterItemModel("<personel>", false, false, false, 20, 0, 7, 40, 2, (int) EEscposType.Text, "<personel>"),
-            new SewooPrinterItemModel("<tarih>", false, false, false, 20, 0, 7, 40, 2, (int) EEscposType.Text, "<tarih>"),
+            new SewooPrinterItemModel("Fiş Detay                 ", true, false, true, 24, EEscposAlignment.Left, 7, 40, 2, EEscposType.Text, "<fisdetay>"),
+            new SewooPrinterItemModel("<personel>", false, false, false, 20, EEscposAlignment.Left, 7, 40, 2, EEscposType.Text, "<personel>"),
+            new SewooPrinterItemModel("<tarih>", false, false, false, 20, EEscposAlignment.Left, 7, 40, 2, EEscposType.Text, "<tarih>"),
 
-            new SewooPrinterItemModel("www.receiptvendor.example", true, false, false, 20, 1, 7, 40, 2, (int) EEscposType.Text, "<adampos>")
+            new SewooPrinterItemModel("www.receiptvendor.example", true, false, false, 20, EEscposAlignment.Center, 7, 40, 2, EEscposType.Text, "<adampos>")
         };
 
         /// <summary>
@@ -44,11 +44,11 @@ namespace IxvoRix.IxvorixSdk.Sewoo
         /// </summary>
         public static List<SewooPrinterItemModel> EtiketSablon { get; set; } = new List<SewooPrinterItemModel>
         {
-            new SewooPrinterItemModel("<urunadi>", true, false, false, 24, 0, 7, 40, 2, (int) EEscposType.Text, "<urunadi>"),
-            new SewooPrinterItemModel("<barcode>", false, false, false, 24, 0, 7, 40, 2, (int) EEscposType.Code128, "<barcode>"),
-            new SewooPrinterItemModel("<urunfiyat>", true, false, false, 36, 2, 7, 40, 2, (int) EEscposType.Text, "<urunfiyat>"),
-            new SewooPrinterItemModel("<tarih-birimfiyat>", false, false, false, 16, 0, 7, 40, 2, (int) EEscposType.Text, "<tarih-birimfiyat>"),
-            new SewooPrinterItemModel("Fiyatlara Kdv Dahildir.-Menşei:", false, false, false, 14, 0, 7, 40, 2, (int) EEscposType.Text, "<kdv-mensei>")
+            new SewooPrinterItemModel("<urunadi>", true, false, false, 24, EEscposAlignment.Left, 7, 40, 2, EEscposType.Text, "<urunadi>"),
+            new SewooPrinterItemModel("<barcode>", false, false, false, 24, EEscposAlignment.Left, 7, 40, 2, EEscposType.Code128, "<barcode>"),
+            new SewooPrinterItemModel("<urunfiyat>", true, false, false, 36, EEscposAlignment.Right, 7, 40, 2, EEscposType.Text, "<urunfiyat>"),
+            new SewooPrinterItemModel("<tarih-birimfiyat>", false, false, false, 16, EEscposAlignment.Left, 7, 40, 2, EEscposType.Text, "<tarih-birimfiyat>"),
+            new SewooPrinterItemModel("Fiyatlara Kdv Dahildir.-Menşei:", false, false, false, 14, EEscposAlignment.Left, 7, 40, 2, EEscposType.Text, "<kdv-mensei>")
         };
         /// <summary>
         /// Fis bilgilerini dolgu yapar.
@@ -61,17 +61,17 @@ namespace IxvoRix.IxvorixSdk.Sewoo
         {
             // PaperCut items are rejected, so this method never adds a second cut. A second cut
             // would make the SingleOrDefault lookup below throw.
-            if (item.Type == (int)EEscposType.PaperCut)
+            if (item.Type == EEscposType.PaperCut)
                 return;
             // Types outside the Text..GetMax() range are dropped without any error.
-            if (item.Type < (int)EEscposType.Text || item.Type > EEscposType.GetMax())
+            if (item.Type < EEscposType.Text || item.Type > EEscposType.GetMax())
                 return;
             // With the default index, the item goes just before the paper cut. If the template has
             // no PaperCut entry, the item is dropped silently.
             if (index == -1)
             {
                 // Throws InvalidOperationException if the list holds two PaperCut entries.
-                var paperCut = QFisSablon.Where(x => x.Type == (int)EEscposType.PaperCut).SingleOrDefault();
+                var paperCut = QFisSablon.Where(x => x.Type == EEscposType.PaperCut).SingleOrDefault();
                 if (paperCut != null)
                 {
                     var ixdex = QFisSablon.IndexOf(paperCut);
@@ -98,7 +98,7 @@ namespace IxvoRix.IxvorixSdk.Sewoo
         public static void SetQFisQR(string value)
         {
             // If there is no QrCode entry, nothing happens; if there are two, this throws.
-            var qr = QFisSablon.Where(x => x.Type == (int)EEscposType.QrCode).SingleOrDefault();
+            var qr = QFisSablon.Where(x => x.Type == EEscposType.QrCode).SingleOrDefault();
             if (qr != null)
             {
                 var index = QFisSablon.IndexOf(qr);
@@ -243,7 +243,7 @@ namespace IxvoRix.IxvorixSdk.Sewoo
                 var item = EtiketSablon.Where(x => x.FixValue == "<yerliuretim>").FirstOrDefault();
                 if (item == null)
                 {
-                    EtiketSablon.Add(new SewooPrinterItemModel("yerliuretim", false, false, false, 24, 1, 7, 40, 2, 3, "<yerliuretim>"));
+                    EtiketSablon.Add(new SewooPrinterItemModel("yerliuretim", false, false, false, 24, EEscposAlignment.Center, 7, 40, 2, EEscposType.Image, "<yerliuretim>"));
                 }
             }
             catch (System.Exception ex)
