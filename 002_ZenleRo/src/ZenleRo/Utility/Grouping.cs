@@ -30,14 +30,14 @@ namespace ZenleRo.Utility
         }
 
         char key;
-        System.Linq.IGrouping<char, T> x;
-        public Grouping(char key, IGrouping<char, T> x)
+        System.Linq.IGrouping<char, T> grouping;
+        public Grouping(char key, IGrouping<char, T> grouping)
         {
             this.key = key;
-            this.x = x;
+            this.grouping = grouping;
             if (((object)key) is K k)
                 Key = k;
-            foreach (var item in x)
+            foreach (var item in grouping)
                 this.Items.Add(item);
         }
     }

@@ -49,8 +49,8 @@ namespace ZenleRo.Views
 				// UrunAra stores the return value.
 				TblUrun nStok = null;
 
-                SqliteBarkod Barskod = new SqliteBarkod();
-                var sk = await Barskod.GetModelAsync(Barkod);
+                SqliteBarkod tBarkod = new SqliteBarkod();
+                var sk = await tBarkod.GetModelAsync(Barkod);
                 if (sk != null)
                 {
                     var nl = await tStok.GetAllModelListAsync(sk.URUNID);

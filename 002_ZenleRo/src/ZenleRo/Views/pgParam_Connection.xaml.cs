@@ -87,9 +87,9 @@ namespace ZenleRo.Views
                 }
                 try
                 {
-                    var sevice = new IntegrationService();
+                    var service = new IntegrationService();
                     var request = new GetTokenRequestModel { ClientId = textClientId.Text, ClientSecret = textClientSecret.Text };
-                    var result = await sevice.GetToken(request, true);
+                    var result = await service.GetToken(request, true);
                     if (result.Success)
                         await DisplayAlert("API Connection", "Successful", appLanguage.Shared_OK);
                     else

@@ -74,8 +74,8 @@ namespace IxvoRix.IxvorixSdk.Sewoo
                 var paperCut = QFisSablon.Where(x => x.Type == EEscposType.PaperCut).SingleOrDefault();
                 if (paperCut != null)
                 {
-                    var ixdex = QFisSablon.IndexOf(paperCut);
-                    QFisSablon.Insert(ixdex, item);
+                    var paperCutIndex = QFisSablon.IndexOf(paperCut);
+                    QFisSablon.Insert(paperCutIndex, item);
                 }
             }
             else
@@ -121,12 +121,12 @@ namespace IxvoRix.IxvorixSdk.Sewoo
         }
         public static void SetQFisTarih(string value)
         {
-            var personel = QFisSablon.Where(x => x.FixValue == "<tarih>").SingleOrDefault();
-            if (personel != null)
+            var tarih = QFisSablon.Where(x => x.FixValue == "<tarih>").SingleOrDefault();
+            if (tarih != null)
             {
-                var index = QFisSablon.IndexOf(personel);
-                personel.Value = value;
-                QFisSablon[index] = personel;
+                var index = QFisSablon.IndexOf(tarih);
+                tarih.Value = value;
+                QFisSablon[index] = tarih;
             }
         }
 

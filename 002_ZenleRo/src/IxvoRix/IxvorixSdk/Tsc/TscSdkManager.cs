@@ -47,11 +47,11 @@ namespace IxvoRix.IxvorixSdk.Tsc
             try
             {
                 var repository = new SqliteTscPrinter();
-                var shemes = await repository.GetScheme(schemeName);
-                if (shemes.Count > 0)
+                var schemes = await repository.GetScheme(schemeName);
+                if (schemes.Count > 0)
                 {
                     int W = 60, H = 30;
-                    foreach (var item in shemes)
+                    foreach (var item in schemes)
                     {
                         // Tokens are replaced in this order. A value that itself contains a later
                         // token is replaced again. A null value just removes its token. A null
@@ -95,7 +95,7 @@ namespace IxvoRix.IxvorixSdk.Tsc
                         // Setup is re-sent even if a transaction is already flagged, so every
                         // label starts from a cleared buffer.
                         App.tscSdk.TransactionStart(port, W, H);
-                        foreach (var item in shemes)
+                        foreach (var item in schemes)
                         {
                             await App.tscSdk.Write(item, port);
                         }
@@ -131,11 +131,11 @@ namespace IxvoRix.IxvorixSdk.Tsc
             try
             {
                 var repository = new SqliteTscPrinter();
-                var shemes = await repository.GetScheme(schemeName);
-                if (shemes.Count > 0)
+                var schemes = await repository.GetScheme(schemeName);
+                if (schemes.Count > 0)
                 {
                     int W = 60, H = 30;
-                    foreach (var item in shemes)
+                    foreach (var item in schemes)
                     {
                         item.Text = item.Text.Replace("<urunadi>", urunAdi)
                                              .Replace("<barcode>", barkod)
@@ -158,7 +158,7 @@ namespace IxvoRix.IxvorixSdk.Tsc
                     }
                     await Task.Delay(10);
                     App.tscSdk.TransactionStart(port, W, H);
-                    foreach (var item in shemes)
+                    foreach (var item in schemes)
                     {
                         await App.tscSdk.Write(item, port);
                     }

@@ -85,12 +85,12 @@ namespace ZenleRo.Models.Repository
         public async Task<int> DeleteModelAsync(int Id)
         {
             // DeleteAsync works by primary key, so the row is loaded by ID first.
-            TblBarkod todo = await GetModelAsync(Id);
-            if (todo == null)
+            TblBarkod silinecekKayit = await GetModelAsync(Id);
+            if (silinecekKayit == null)
             {
                 return 0;
             }
-            return await DeleteModelAsync(todo);
+            return await DeleteModelAsync(silinecekKayit);
         }
 
         public async Task<int> DeleteAllAsync()
