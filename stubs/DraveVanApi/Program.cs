@@ -1,5 +1,5 @@
 // Stand-in for the DraveVan cloud integration API: the paths of
-// 002_ZenleRo/src/ElsaTix/DraveVanIntegration/Services/ApiUrl.cs, plus api/Integration/MobileFiles
+// ZenleRo/src/ElsaTix/DraveVanIntegration/Services/ApiUrl.cs, plus api/Integration/MobileFiles
 // to read back the files sent. Client id/secret, token lifetime and data files come from
 // appsettings.json (section DraveVan); items from items.json; sent files are kept in MobileFilesFile.
 using System.Security.Cryptography;
