@@ -317,8 +317,8 @@ namespace ZenleRo.Views
             // Each line stores its scheme's name and the current W/H. There is no separate scheme
             // row.
             selectedItem.SchemeName = schemeName;
-            selectedItem.W = Convert.ToInt32(textW.Text);
-            selectedItem.H = Convert.ToInt32(textH.Text);
+            selectedItem.W = wKontrol;
+            selectedItem.H = hKontrol;
             // Every line is saved with barcode type EAN13 and HumanReadable 1, whatever its Type.
             selectedItem.BarcodeType = "EAN13";
             selectedItem.Type = pickerType.SelectedItem.ToString();

@@ -156,8 +156,7 @@ namespace ZenleRo.Views
         {
             // A new scheme takes the name typed in textSemaAdi; an existing one shows its own.
             scheme = textSemaAdi.Text;
-            // Empty text is rejected before conversion because Convert.ToInt32 throws
-            // FormatException on "".
+            // Empty text gets the same alert as a size that is not a number or is 0.
             if (string.IsNullOrEmpty(textPageWidth.Text) || string.IsNullOrEmpty(textPageHeight.Text))
             {
                 await DisplayAlert("Ixvorix50", "Sayfa Boyutlarını giriniz!!", "Tamam");
@@ -173,12 +172,12 @@ namespace ZenleRo.Views
             zebraPrinter = await sqliteZebraPrinter.GetModelAsync(scheme, "pageBegin");
             if (zebraPrinter == null)
             {
-                zebraPrinter = new TblZebraPrinter(scheme, "pageBegin", Convert.ToInt32(textPageWidth.Text), Convert.ToInt32(textPageHeight.Text));
+                zebraPrinter = new TblZebraPrinter(scheme, "pageBegin", pageWidth, pageHeight);
             }
             else
             {
-                zebraPrinter.PageWidth = Convert.ToInt32(textPageWidth.Text);
-                zebraPrinter.PageHeight = Convert.ToInt32(textPageHeight.Text);
+                zebraPrinter.PageWidth = pageWidth;
+                zebraPrinter.PageHeight = pageHeight;
             }
             var result = await sqliteZebraPrinter.SaveModelAsync(zebraPrinter);
             // A result of 0 from SaveModelAsync means no row was written.
@@ -267,16 +266,16 @@ namespace ZenleRo.Views
                 }
                 if (zebraPrinter == null)
                 {
-                    zebraPrinter = new TblZebraPrinter(scheme, textName.Text, textFixName.Text, Convert.ToInt32(textLeft.Text), Convert.ToInt32(textTop.Text), textText.Text, Convert.ToInt32(textTextFontSize.Text));
+                    zebraPrinter = new TblZebraPrinter(scheme, textName.Text, textFixName.Text, left, top, textText.Text, fontSize);
                 }
                 else
                 {
                     zebraPrinter.Name = textName.Text;
                     zebraPrinter.FixName = textFixName.Text;
-                    zebraPrinter.Left = Convert.ToInt32(textLeft.Text);
-                    zebraPrinter.Top = Convert.ToInt32(textTop.Text);
+                    zebraPrinter.Left = left;
+                    zebraPrinter.Top = top;
                     zebraPrinter.Text = textText.Text;
-                    zebraPrinter.TextFontSize = Convert.ToInt32(textTextFontSize.Text);
+                    zebraPrinter.TextFontSize = fontSize;
                 }
             }
             else if (pickerType.SelectedItem == "Graphic")
@@ -315,17 +314,17 @@ namespace ZenleRo.Views
                 }
                 if (zebraPrinter == null)
                 {
-                    zebraPrinter = new TblZebraPrinter(scheme, textName.Text, textFixName.Text, Convert.ToInt32(textLeft.Text), Convert.ToInt32(textTop.Text), Convert.ToInt32(textLineWidth.Text), Convert.ToInt32(textLineHeight.Text), Convert.ToInt32(textLineSize.Text));
+                    zebraPrinter = new TblZebraPrinter(scheme, textName.Text, textFixName.Text, left, top, lineWidth, lineHeight, lineSize);
                 }
                 else
                 {
                     zebraPrinter.Name = textName.Text;
                     zebraPrinter.FixName = textFixName.Text;
-                    zebraPrinter.Left = Convert.ToInt32(textLeft.Text);
-                    zebraPrinter.Top = Convert.ToInt32(textTop.Text);
-                    zebraPrinter.LineWidth = Convert.ToInt32(textLineWidth.Text);
-                    zebraPrinter.LineHeight = Convert.ToInt32(textLineHeight.Text);
-                    zebraPrinter.LineSize = Convert.ToInt32(textLineSize.Text);
+                    zebraPrinter.Left = left;
+                    zebraPrinter.Top = top;
+                    zebraPrinter.LineWidth = lineWidth;
+                    zebraPrinter.LineHeight = lineHeight;
+                    zebraPrinter.LineSize = lineSize;
                 }
             }
             else if (pickerType.SelectedItem == "Barcode")
@@ -347,15 +346,15 @@ namespace ZenleRo.Views
                 }
                 if (zebraPrinter == null)
                 {
-                    zebraPrinter = new TblZebraPrinter(scheme, textName.Text, textFixName.Text, Convert.ToInt32(textLeft.Text), Convert.ToInt32(textTop.Text), textText.Text, Convert.ToInt32(textBarcodeSize.Text), textBarcodeType.Text);
+                    zebraPrinter = new TblZebraPrinter(scheme, textName.Text, textFixName.Text, left, top, textText.Text, barcodeSize, textBarcodeType.Text);
                 }
                 else
                 {
                     zebraPrinter.Name = textName.Text;
                     zebraPrinter.FixName = textFixName.Text;
-                    zebraPrinter.Left = Convert.ToInt32(textLeft.Text);
-                    zebraPrinter.Top = Convert.ToInt32(textTop.Text);
-                    zebraPrinter.BarcodeSize = Convert.ToInt32(textBarcodeSize.Text);
+                    zebraPrinter.Left = left;
+                    zebraPrinter.Top = top;
+                    zebraPrinter.BarcodeSize = barcodeSize;
                     zebraPrinter.BarcodeType = textBarcodeType.Text;
                 }
 
@@ -381,15 +380,15 @@ namespace ZenleRo.Views
                 if (zebraPrinter == null)
                 {
                     // QRq comes from the picker as the string "1" or "2" and is stored as an int.
-                    zebraPrinter = new TblZebraPrinter(scheme, textName.Text, textFixName.Text, Convert.ToInt32(textLeft.Text), Convert.ToInt32(textTop.Text), textText.Text, Convert.ToInt32(textQRSize.Text), Convert.ToInt32(pickerQRq.SelectedItem));
+                    zebraPrinter = new TblZebraPrinter(scheme, textName.Text, textFixName.Text, left, top, textText.Text, qrSize, Convert.ToInt32(pickerQRq.SelectedItem));
                 }
                 else
                 {
                     zebraPrinter.Name = textName.Text;
                     zebraPrinter.FixName = textFixName.Text;
-                    zebraPrinter.Left = Convert.ToInt32(textLeft.Text);
-                    zebraPrinter.Top = Convert.ToInt32(textTop.Text);
-                    zebraPrinter.QRSize = Convert.ToInt32(textQRSize.Text);
+                    zebraPrinter.Left = left;
+                    zebraPrinter.Top = top;
+                    zebraPrinter.QRSize = qrSize;
                     zebraPrinter.QRq = Convert.ToInt32(pickerQRq.SelectedItem);
                 }
             }
