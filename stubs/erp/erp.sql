@@ -115,7 +115,7 @@ CREATE TABLE tbl_urun_degisiklikleri
 );
 
 -- Query parameters of the change views, written by the app (row ID 1) before it reads a view.
--- The app fills the dates with TO_DATE, which keeps the day only, so the views compare whole days.
+-- The app fills the dates with the picked date and time, which the views compare.
 CREATE TABLE tbl_ixvorix50_parameters
 (
     id       integer PRIMARY KEY,
@@ -169,7 +169,7 @@ FROM
     FROM tbl_urun_degisiklikleri g
     JOIN tbl_ixvorix50_parameters p ON p.id = 1
         AND g.lokasyonno = p.lokasyon
-        AND g.degtarihi::date BETWEEN p.bastarih::date AND p.bittarih::date
+        AND g.degtarihi BETWEEN p.bastarih AND p.bittarih
     GROUP BY g.urunid
 ) d
 JOIN tbl_urunler u ON u.urunid = d.urunid

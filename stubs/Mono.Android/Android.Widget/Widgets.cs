@@ -1,6 +1,7 @@
 // Stand-in for android.widget.EditText and android.text (InputTypes, DigitsKeyListener) as
 // Mono.Android binds them: an EditText whose KeyListener is a DigitsKeyListener takes only the
-// characters it accepts.
+// characters it accepts. As on Android, setting a number input type replaces the key listener
+// with one for that type, whose decimal separator is '.'.
 using System;
 using System.Linq;
 using Android.Runtime;
@@ -14,7 +15,18 @@ namespace Android.Widget
     {
         public IKeyListener KeyListener { get; set; }
 
-        public InputTypes InputType { get; set; } = InputTypes.ClassText;
+        InputTypes inputType = InputTypes.ClassText;
+
+        public InputTypes InputType
+        {
+            get => inputType;
+            set
+            {
+                inputType = value;
+                if (value.HasFlag(InputTypes.ClassNumber))
+                    KeyListener = DigitsKeyListener.GetInstance(value.HasFlag(InputTypes.NumberFlagDecimal) ? "0123456789." : "0123456789");
+            }
+        }
 
         /// <summary>What typing the text gives: characters the key listener refuses are dropped.</summary>
         public string Type(string text)

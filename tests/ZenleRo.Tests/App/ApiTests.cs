@@ -139,7 +139,7 @@ namespace ZenleRo.Tests.App
             Assert.Equal(3, (await global::ZenleRo.App.integrationService.GetItemList("1")).Count);
         }
 
-        /// <summary>Refused credentials store no token and calls fail with the server's message; with the server gone the token test fails with a message and a file sent stays unsent.</summary>
+        /// <summary>Refused credentials store no token and calls fail with the server's message; with the server gone the token test fails with a message, the stock fetch reports the failure and a file sent stays unsent.</summary>
         [Fact]
         public async Task RefusedAndUnreachable()
         {
@@ -158,6 +158,13 @@ namespace ZenleRo.Tests.App
             Assert.False(result.Success);
             Assert.Contains("refused", result.Message);
             Assert.False(await service.IsTokenValid(global::ZenleRo.App.getTokenRequestModel));
+
+            Show(new pgStokGetir());
+            Do("click btnAktar");
+            Do("toggle switchTum on");
+            Assert.Contains("\"Hata meydana geldi!!\\nConnection failed.\"", Do("click btnAktar"));
+            Assert.DoesNotContain("Aktarım Tamamlandı", Do("answer Tamam"));
+            Do("click btnClose");
 
             await Dosya("MKGIRIS", false, 1);
             Show(new pgHareketGonder());

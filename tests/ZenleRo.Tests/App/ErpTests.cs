@@ -141,7 +141,7 @@ namespace ZenleRo.Tests.App
             Assert.Empty(await new SqliteBirim().GetAllModelListAsync());
         }
 
-        /// <summary>Changed products in a date range from PostgreSQL, under Turkish and English cultures: changes applied with INFO notes, a product missing locally fetched (GetUrun_NPGSQL), the price view listing only price changes.</summary>
+        /// <summary>Changed products in a date range from PostgreSQL, under Turkish and English cultures: changes applied with INFO notes, a product missing locally fetched (GetUrun_NPGSQL), the price view listing only price changes, the start time counted.</summary>
         [Fact]
         public async Task ChangedProductsInDateRange()
         {
@@ -170,6 +170,15 @@ namespace ZenleRo.Tests.App
                         Assert.Equal("", rows[1002]);
                     }
                 }
+                // The start time counts: 1001 changed on 5 March at 14:30.
+                Do("click btnAktar");
+                Do("date dtpStart 2024-03-05");
+                Do("date timeStart 15:00");
+                Do("date dtpEnd 2024-03-31");
+                Do("click btnAktar");
+                Do("answer Tamam");
+                Assert.Equal(new[] { 1002, 1003 }, ((List<TblDegisenUrun>)list.ItemsSource).Select(r => r.URUNID));
+
                 var urunler = await new SqliteUrun().GetAllModelListAsync();
                 Assert.Equal(new long[] { 1001, 1002, 1003 }, urunler.Select(u => u.URUNID));
                 Assert.Equal(("SÜT 1 LT", 32.5), (urunler[0].ACIKLAMA, urunler[0].SFIYAT));
@@ -181,7 +190,7 @@ namespace ZenleRo.Tests.App
             }
         }
 
-        /// <summary>Pending files go to PostgreSQL with ids from the _ref counters, one through its row's action, then all; each is marked sent.</summary>
+        /// <summary>Pending files go to PostgreSQL with ids from the _ref counters and their time of day, one through its row's action, then all; each is marked sent. A file whose line counter fails leaves nothing on the server and stays unsent.</summary>
         [Fact]
         public async Task SendMovementsToPostgreSql()
         {
@@ -191,6 +200,15 @@ namespace ZenleRo.Tests.App
             Show(new MainPage());
             Do("click btnMenu");
             Assert.Contains("lstUrunler ListView: 3 rows", Do("click btnMI_HareketGonder"));
+            // Without the line counter's row, a file is refused whole: nothing reaches the server.
+            Rows(connection, "delete from tbl_myahand_dosyalar_satir_ref returning id");
+            Do("click lstUrunler[1].Aktar");
+            Assert.Contains("\"Error:\\nObject reference not set", Do("answer yes"));
+            for (int i = 0; i < 3; i++) // the counter's error, the file's error, "Successful.."
+                Do("answer Tamam");
+            Assert.Empty(Rows(connection, "select * from tbl_myahand_dosyalar"));
+            Assert.Equal(new[] { "MK-A", "US-B", "SM-C" }, await Unsent());
+            Rows(connection, "insert into tbl_myahand_dosyalar_satir_ref values (1, 0) returning id");
             Do("click lstUrunler[1].Aktar");
             Assert.Contains("Successful..", Do("answer yes"));
             Assert.Equal(new[] { "MK-A", "SM-C" }, await Unsent());
@@ -200,14 +218,14 @@ namespace ZenleRo.Tests.App
             Assert.Contains("lstUrunler ListView: 0 rows", Do("answer Tamam"));
             Assert.Empty(await Unsent());
 
-            Assert.Equal(new[] { "1|US-B|2|5e1f", "2|MK-A|1|5e1f", "3|SM-C|3|5e1f" },
-                Rows(connection, "select myahand_dosyalar_id, dosyaad, dosyatur, cihazno from tbl_myahand_dosyalar order by 1"));
+            Assert.Equal(new[] { "1|US-B|2|5e1f|2024-03-05 14:30", "2|MK-A|1|5e1f|2024-03-05 14:30", "3|SM-C|3|5e1f|2024-03-05 14:30" },
+                Rows(connection, "select myahand_dosyalar_id, dosyaad, dosyatur, cihazno, to_char(tarih, 'YYYY-MM-DD HH24:MI') from tbl_myahand_dosyalar order by 1"));
             Assert.Equal(new[] { "1|1|8690000000012|2.500", "2|1|8690000000029|1.000", "3|2|8690000000012|2.500", "4|2|8690000000029|1.000", "5|3|8690000000012|2.500", "6|3|8690000000029|1.000" },
                 Rows(connection, "select id, myahand_dosyalar_id, barkod, miktar from tbl_myahand_dosyalar_satir order by 1"));
             Assert.Equal(new[] { "3|6" }, Rows(connection, "select (select sonsiraref from tbl_myahand_dosyalar_ref), (select sonsiraref from tbl_myahand_dosyalar_satir_ref)"));
         }
 
-        /// <summary>A wrong PostgreSQL connection string is reported on the date-range fetch, the full transfer and the send; nothing local changes.</summary>
+        /// <summary>A wrong PostgreSQL connection string is reported on the date-range fetch (not followed by "Aktarım Tamamlandı"), the full transfer and the send; nothing local changes.</summary>
         [Fact]
         public async Task WrongPostgreSqlConnectionIsReported()
         {
@@ -217,9 +235,9 @@ namespace ZenleRo.Tests.App
             Show(new pgStokGetir());
             Do("click btnAktar");
             Assert.Contains("\"Hata meydana geldi!!\\n28P01: password authentication failed", Do("click btnAktar"));
-            Do("answer Tamam");
-            Do("answer Tamam");
-            Do("click btnAktar");
+            var screen = Do("answer Tamam");
+            Assert.DoesNotContain("Aktarım Tamamlandı", screen);
+            Assert.Contains("btnAktar Button: \"Aktarımı Başlat\"", screen);
             Do("toggle switchTum on");
             Assert.Contains("\"Hata meydana geldi!!\\n28P01: password authentication failed", Do("click btnAktar"));
             Assert.Contains("btnAktar Button: \"Aktarımı Başlat\"", Do("answer Tamam"));

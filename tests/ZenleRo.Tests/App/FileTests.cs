@@ -152,6 +152,16 @@ namespace ZenleRo.Tests.App
             Do("answer Tamam");
             Do("wait 2100");
             Assert.Equal(new[] { "ELMA 1", "PEYNIR 1", "PEYNIR 1.25" }, Lines().Select(l => l.ACIKLAMA + " " + l.MIKTAR).ToArray());
+
+            // A mask whose barcode has 8 characters is added once, after the detail confirmation.
+            new SqliteBarkod().SaveModelAsync(new TblBarkod { URUNID = 7, BARKOD = "29123456" }).Wait();
+            new SqliteBarkodMaske().SaveModelAsync(new TblBarkodMaske { FLAG = "29", PLU = 6, CD = 1, TERAZI = 1 }).Wait();
+            Do("set textBarkod 291234560750");
+            Do("enter textBarkod");
+            Do("answer Tamam");
+            Do("answer Ekle");
+            Do("wait 2100");
+            Assert.Equal(new[] { "ELMA 1", "PEYNIR 1", "PEYNIR 1.25", "ELMA 0.075" }, Lines().Select(l => l.ACIKLAMA + " " + l.MIKTAR).ToArray());
         }
 
         /// <summary>The menu's product delete asks, then removes every product and barcode.</summary>

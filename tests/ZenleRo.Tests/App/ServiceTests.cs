@@ -68,13 +68,25 @@ namespace ZenleRo.Tests.App
             Assert.True(Phone.Closed);
         }
 
-        /// <summary>The quantity entry of pgMalKabulGirisi (CustomEntry, numeric renderer) drops the letters typed into it.</summary>
+        /// <summary>The quantity entry of pgMalKabulGirisi (CustomEntry, numeric renderer) drops the letters typed into it and takes the culture's decimal comma.</summary>
         [Fact]
         public void NumericEntryDropsLetters()
         {
             Start();
             Show(new pgMalKabulGirisi(new pgMalKabul(TblHareket.TIP_MALKABUL), "MK-1", "MK-1"));
             Assert.Contains("textMiktar CustomEntry: \"12.5\"", Do("set textMiktar 1a2.5b"));
+
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            try
+            {
+                System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+                Show(new pgMalKabulGirisi(new pgMalKabul(TblHareket.TIP_MALKABUL), "MK-2", "MK-2"));
+                Assert.Contains("textMiktar CustomEntry: \"12,5\"", Do("set textMiktar 1a2,5b"));
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
         }
 
         /// <summary>SoundPlayer's tone reaches the phone's audio output as 16-bit mono PCM at 22050 Hz (audio.wav).</summary>

@@ -118,7 +118,7 @@ namespace ZenleRo.Tests.App
             Assert.Single(names, n => n == "ETIKET TR");
         }
 
-        /// <summary>In an existing Zebra template the page size updates its own page row and an element is edited in place; a font size of 10 or less, or not a whole number, is refused; an element added prints before the page end.</summary>
+        /// <summary>In an existing Zebra template the page size updates its own page row, an element added from the detail button leaves it alone, and an element is edited in place; a font size of 10 or less, or not a whole number, is refused; an element added prints before the page end.</summary>
         [Fact]
         public void ZebraDesignerEditsExistingTemplate()
         {
@@ -129,6 +129,10 @@ namespace ZenleRo.Tests.App
             Do("click btnSavePageSize");
             var page = Assert.Single(Rows<TblZebraPrinter>(r => r.Name == "pageBegin"));
             Assert.Equal(("ETIKET TR", 300), (page.SchemeName, page.PageHeight));
+            Do("click btnItemDetay");
+            foreach (var command in new[] { "pick pickerType Text", "set textName mensei", "set textFixName ^FO", "set textLeft 10", "set textTop 260", "set textText TR", "set textTextFontSize 20", "click btnSaveItem" })
+                Do(command);
+            Assert.Equal(300, Assert.Single(Rows<TblZebraPrinter>(r => r.Name == "pageBegin")).PageHeight);
 
             Do("select listItems urunfiyat");
             foreach (var size in new[] { "10", "1.5" })
@@ -140,7 +144,7 @@ namespace ZenleRo.Tests.App
             Do("set textTextFontSize 60");
             Do("click btnSaveItem");
             var rows = Rows<TblZebraPrinter>(r => r.SchemeName == "ETIKET TR");
-            Assert.Equal(8, rows.Length);
+            Assert.Equal(9, rows.Length);
             Assert.Equal(60, rows.Single(r => r.Name == "urunfiyat").TextFontSize);
 
             Do("click btnYeniItem");

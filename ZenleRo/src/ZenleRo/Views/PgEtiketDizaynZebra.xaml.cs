@@ -18,8 +18,7 @@ namespace ZenleRo.Views
         SqliteZebraPrinter sqliteZebraPrinter;
         /// <summary>
         /// Row being edited. Null means the next item save inserts a new row. List selection sets
-        /// it, Yeni and a successful item save clear it, and page-size save replaces it with the
-        /// pageBegin row.
+        /// it, and Yeni and a successful item save clear it.
         /// </summary>
         TblZebraPrinter zebraPrinter;
         public PgEtiketDizaynZebra(string scheme)
@@ -38,11 +37,10 @@ namespace ZenleRo.Views
                     // this page are keyed by it.
                     textSemaAdi.IsEnabled = false;
                     var data = await sqliteZebraPrinter.GetModelAsync(scheme, "pageBegin");
-                    this.zebraPrinter = data;
-                    if (zebraPrinter != null)
+                    if (data != null)
                     {
-                        textPageWidth.Text = zebraPrinter.PageWidth.ToString();
-                        textPageHeight.Text = zebraPrinter.PageHeight.ToString();
+                        textPageWidth.Text = data.PageWidth.ToString();
+                        textPageHeight.Text = data.PageHeight.ToString();
                     }
                     else
                     {
@@ -168,18 +166,18 @@ namespace ZenleRo.Views
                 return;
             }
             // The pageBegin row is re-read so an existing one is updated instead of a second one
-            // being inserted.
-            zebraPrinter = await sqliteZebraPrinter.GetModelAsync(scheme, "pageBegin");
-            if (zebraPrinter == null)
+            // being inserted. It is kept apart from the row being edited.
+            var pageBegin = await sqliteZebraPrinter.GetModelAsync(scheme, "pageBegin");
+            if (pageBegin == null)
             {
-                zebraPrinter = new TblZebraPrinter(scheme, "pageBegin", pageWidth, pageHeight);
+                pageBegin = new TblZebraPrinter(scheme, "pageBegin", pageWidth, pageHeight);
             }
             else
             {
-                zebraPrinter.PageWidth = pageWidth;
-                zebraPrinter.PageHeight = pageHeight;
+                pageBegin.PageWidth = pageWidth;
+                pageBegin.PageHeight = pageHeight;
             }
-            var result = await sqliteZebraPrinter.SaveModelAsync(zebraPrinter);
+            var result = await sqliteZebraPrinter.SaveModelAsync(pageBegin);
             // A result of 0 from SaveModelAsync means no row was written.
             if (result == 0)
             {

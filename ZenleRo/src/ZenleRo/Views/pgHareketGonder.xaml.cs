@@ -27,6 +27,8 @@ namespace ZenleRo.Views
         OracleConnection connOra;
         NpgsqlConnection connNpgsql;
         SqlConnection connSql;
+        // The open SQL Server transaction of MsSqlKaydet, which SqlClient commands must name.
+        SqlTransaction tranSql;
 
         private readonly IAppLanguage appLanguage;
 
@@ -87,7 +89,7 @@ namespace ZenleRo.Views
         /// accepts the value only when it rose by exactly 1, meaning no other device took a number
         /// in between. Example: read 41, update, re-read 42, so 42 is returned; if another device
         /// also added one and the re-read gives 43, the loop adds one again and checks again. On
-        /// any error it shows the message and returns 0.
+        /// any error it shows the message and throws it on, so the caller sends nothing with ID 0.
         /// </summary>
         private int LogicalIDDondur(string strSeqTabloIsmi, string fldId = " ID ")
         {
@@ -119,6 +121,7 @@ namespace ZenleRo.Views
                             dr0.Read();
                             iRef = IsVal(dr0[0].ToString());
                         }
+                        dr0.Close();
 
                         OracleCommand cdUP = new OracleCommand("UPDATE " + strSeqTabloIsmi + "_REF SET SONSIRAREF = SONSIRAREF + 1 WHERE " + fldId + " = 1", this.connOra);
                         cdUP.ExecuteNonQuery();
@@ -131,16 +134,19 @@ namespace ZenleRo.Views
                         {
                             blnOK = 1;
                         }
+
+                        cd0.Dispose();
+                        cdUP.Dispose();
                     }
                 }
                 else if (IsVal(connTip) == 1)
                 {
                     while (blnOK == 0)
                     {
-                        SqlCommand cd0 = new SqlCommand("SELECT SONSIRAREF FROM " + strSeqTabloIsmi + "_REF WHERE " + fldId + " = 1", this.connSql);
+                        SqlCommand cd0 = new SqlCommand("SELECT SONSIRAREF FROM " + strSeqTabloIsmi + "_REF WHERE " + fldId + " = 1", this.connSql, tranSql);
                         iRef = IsVal(cd0.ExecuteScalar().ToString());
 
-                        SqlCommand cdUP = new SqlCommand("UPDATE " + strSeqTabloIsmi + "_REF SET SONSIRAREF = SONSIRAREF + 1 WHERE " + fldId + " = 1", this.connSql);
+                        SqlCommand cdUP = new SqlCommand("UPDATE " + strSeqTabloIsmi + "_REF SET SONSIRAREF = SONSIRAREF + 1 WHERE " + fldId + " = 1", this.connSql, tranSql);
                         cdUP.ExecuteNonQuery();
 
                         iVal = IsVal(cd0.ExecuteScalar().ToString());
@@ -188,7 +194,7 @@ namespace ZenleRo.Views
             catch (Exception ex)
             {
                 DisplayAlert(appLanguage.Shared_AppName, ex.Message, appLanguage.Shared_OK);
-                return 0;
+                throw;
             }
            
         }
@@ -239,6 +245,9 @@ namespace ZenleRo.Views
                     this.connOra.ConnectionString = ConnectionString;
                     this.connOra.Open();
                 }
+                // The counters, the header and the lines are one transaction. When a step fails,
+                // the using ends before the catch and rolls it all back.
+                using var tran = this.connOra.BeginTransaction();
 
                 string strTableIsmi = "TBL_MYAHAND_DOSYALAR";
                 string strTableIsmiI = "TBL_MYAHAND_DOSYALAR_SATIR";
@@ -274,6 +283,7 @@ namespace ZenleRo.Views
                     cdI.Parameters.Add(new OracleParameter("BARKOD", (object)(item.BARKOD ?? "")));
                     cdI.ExecuteNonQuery();
                 }
+                tran.Commit();
                 blnOK = true;
             }
             catch (Exception ex)
@@ -306,6 +316,8 @@ namespace ZenleRo.Views
                     this.connSql.ConnectionString = ConnectionString;
                     this.connSql.Open();
                 }
+                // One transaction, as for Oracle.
+                using var tran = tranSql = this.connSql.BeginTransaction();
 
                 string strTableIsmi = "TBL_MYAHAND_DOSYALAR";
                 string strTableIsmiI = "TBL_MYAHAND_DOSYALAR_SATIR";
@@ -319,7 +331,7 @@ namespace ZenleRo.Views
                     "VALUES ( " + iMaxIDH.ToString() + ", '" + H.TARIH.Value.ToString("yyyy-MM-dd HH:mm:ss") + "', " +
                     "@DOSYAAD,  " + H.LOKASYONNO.ToString() + ", " + 0.ToString() + ",  " +
                     TblHareket.ConvertStrToInt(H.TIPI).ToString() + ",  " + 0.ToString() + ", '" + H.TARIH.Value.ToString("HH:mm:ss") + "',  " + 1.ToString() +
-                    ")", this.connSql);
+                    ")", this.connSql, tranSql);
                 cdH.Parameters.AddWithValue("@DOSYAAD", H.ACIKLAMA.Length > 30 ? H.ACIKLAMA.Substring(0, 30) : H.ACIKLAMA);
                 cdH.ExecuteNonQuery();
 
@@ -327,10 +339,11 @@ namespace ZenleRo.Views
                 {
                     iMaxIDI = LogicalIDDondur(strTableIsmiI);
                     SqlCommand cdI = new SqlCommand("INSERT INTO " + strTableIsmiI + " (ID, MYAHAND_DOSYALAR_ID, BARKOD, MIKTAR) VALUES (" +
-                     iMaxIDI.ToString() + ", " + iMaxIDH.ToString() + ", @BARKOD, " + item.MIKTAR.ToString().Replace(",", ".") + ")", this.connSql);
+                     iMaxIDI.ToString() + ", " + iMaxIDH.ToString() + ", @BARKOD, " + item.MIKTAR.ToString().Replace(",", ".") + ")", this.connSql, tranSql);
                     cdI.Parameters.AddWithValue("@BARKOD", item.BARKOD ?? "");
                     cdI.ExecuteNonQuery();
                 }
+                tran.Commit();
                 blnOK = true;
             }
             catch(Exception ex)
@@ -361,6 +374,8 @@ namespace ZenleRo.Views
                     this.connNpgsql.ConnectionString = ConnectionString;
                     this.connNpgsql.Open();
                 }
+                // One transaction, as for Oracle.
+                using var tran = this.connNpgsql.BeginTransaction();
 
                 string strTableIsmi = "tbl_myahand_dosyalar";
                 string strTableIsmiI = "tbl_myahand_dosyalar_satir";
@@ -369,11 +384,10 @@ namespace ZenleRo.Views
 
                 int iMaxIDI = 0;
                 
-                // TO_DATE keeps the date only, so the time of day reaches the row only through
-                // SAAT.
+                // TO_TIMESTAMP keeps the time of day, which SAAT repeats as text.
                 NpgsqlCommand cdH = new NpgsqlCommand("insert into " + strTableIsmi +
                     " (myahand_dosyalar_id, tarih, dosyaad, lokasyonno, kullanicino, dosyatur, refid, saat, kayit, cihazno) " +
-                    "values ( " + iMaxIDH.ToString() + ", TO_DATE('" + H.TARIH.Value.ToString("yyyy-MM-dd HH:mm:ss") + "','yyyy-mm-dd HH24:MI:SS'), " +
+                    "values ( " + iMaxIDH.ToString() + ", TO_TIMESTAMP('" + H.TARIH.Value.ToString("yyyy-MM-dd HH:mm:ss") + "','yyyy-mm-dd HH24:MI:SS'), " +
                     "@dosyaad,  " + H.LOKASYONNO.ToString() + ", " + 0.ToString() + ",  " +
                     TblHareket.ConvertStrToInt(H.TIPI).ToString() + ",  " + 0.ToString() + ", '" + H.TARIH.Value.ToString("HH:mm:ss") + "',  " + 1.ToString() +
                     ", @cihazno )", this.connNpgsql);
@@ -389,6 +403,7 @@ namespace ZenleRo.Views
                     cdI.Parameters.AddWithValue("barkod", item.BARKOD ?? "");
                     cdI.ExecuteNonQuery();
                 }
+                tran.Commit();
                 blnOK = true;
             }
             catch (Exception ex)

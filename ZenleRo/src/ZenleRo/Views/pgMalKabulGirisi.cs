@@ -280,8 +280,10 @@ namespace ZenleRo.Views
                 textBarkod.Text = barkod;
                 textMiktar.Text = miktar.ToString();
 
-                // Ekle is async void, so true is returned before the line is saved.
-                Ekle(false);
+                // Ekle is async void, so true is returned before the line is saved. In serial
+                // mode TextBarkod_TextChanged has already added a code of 8 or 13 characters.
+                if (!cheSeri.IsToggled || (barkod.Length != 8 && barkod.Length != 13))
+                    Ekle(false);
                 return true;
             }
             catch (Exception e)
@@ -686,8 +688,9 @@ namespace ZenleRo.Views
                 if (maskeBarkodKontrol)
                 {
                     focusOl = true;
-                    // BarkodMaskeyeGoreKontrol has already added the line, without the detail
-                    // confirmation, in serial mode too.
+                    // The line is already added: by BarkodMaskeyeGoreKontrol without the detail
+                    // confirmation, or, in serial mode for a code of 8 or 13 characters, by
+                    // TextBarkod_TextChanged with it.
                     if (!cheSeri.IsToggled)
                     {
                         textMiktar.Focus();

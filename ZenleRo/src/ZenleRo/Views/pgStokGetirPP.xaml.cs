@@ -276,12 +276,15 @@ namespace ZenleRo.Views
                                 }
                                 sqliteUrun = null;
                             }
+                            else
+                                throw new Exception("Connection failed.");
                         }
                         catch (Exception ex)
                         {
                             await DisplayAlert(appLanguage.Shared_AppName, $"Hata meydana geldi!!{Environment.NewLine}{ex.Message}", appLanguage.Shared_OK);
                             btnAktar.IsEnabled = true;
                             btnAktar.Text = "Aktarımı Başlat";
+                            return;
                         }
 
                         await DisplayAlert(appLanguage.Shared_AppName, @"Aktarım Tamamlandı", appLanguage.Shared_OK);
@@ -453,17 +456,17 @@ namespace ZenleRo.Views
                                 item.INFO += "• Ürün KOD bilgisi değişti." + Environment.NewLine;
                                 urun.KOD = item.KOD;
                             }
-                            else if (item.ACIKLAMA != urun.ACIKLAMA)
+                            if (item.ACIKLAMA != urun.ACIKLAMA)
                             {
                                 item.INFO += "• Ürün ACIKLAMA bilgisi değişti." + Environment.NewLine;
                                 urun.ACIKLAMA = item.ACIKLAMA;
                             }
-                            else if (item.BARKOD != urun.BARKOD)
+                            if (item.BARKOD != urun.BARKOD)
                             {
                                 item.INFO += "• Ürün BARKOD bilgisi değişti." + Environment.NewLine;
                                 urun.BARKOD = item.BARKOD;
                             }
-                            else if (clsGenel.IsCDbl(item.FIRSTSF.ToString()) > 0)
+                            if (clsGenel.IsCDbl(item.FIRSTSF.ToString()) > 0)
                             {
                                 item.INFO += "• Ürün FIYAT (1) bilgisi değişti." + Environment.NewLine;
                                 urun.SFIYAT = item.FIRSTSF;
@@ -614,17 +617,17 @@ namespace ZenleRo.Views
                                     item.INFO += "• Ürün KOD bilgisi değişti." + Environment.NewLine;
                                     veri.KOD = item.KOD;
                                 }
-                                else if (item.ACIKLAMA != veri.ACIKLAMA)
+                                if (item.ACIKLAMA != veri.ACIKLAMA)
                                 {
                                     item.INFO += "• Ürün ACIKLAMA bilgisi değişti." + Environment.NewLine;
                                     veri.ACIKLAMA = item.ACIKLAMA;
                                 }
-                                else if (item.BARKOD != veri.BARKOD)
+                                if (item.BARKOD != veri.BARKOD)
                                 {
                                     item.INFO += "• Ürün BARKOD bilgisi değişti." + Environment.NewLine;
                                     veri.BARKOD = item.BARKOD;
                                 }
-                                else if (clsGenel.IsCDbl(item.FIRSTSF.ToString()) > 0)
+                                if (clsGenel.IsCDbl(item.FIRSTSF.ToString()) > 0)
                                 {
                                     item.INFO += "• Ürün FIYAT (1) bilgisi değişti." + Environment.NewLine;
                                     veri.SFIYAT = item.FIRSTSF;
@@ -693,8 +696,8 @@ namespace ZenleRo.Views
                                         "        (id, bastarih, bittarih, lokasyon)" +
                                         $"    VALUES" +
                                         $"    (1, " +
-                                        $"    TO_DATE('{pbas}', 'YYYY-MM-DD HH24:MI:SS'), " +
-                                        $"    TO_DATE('{pbit}',   'YYYY-MM-DD HH24:MI:SS')," +
+                                        $"    TO_TIMESTAMP('{pbas}', 'YYYY-MM-DD HH24:MI:SS'), " +
+                                        $"    TO_TIMESTAMP('{pbit}',   'YYYY-MM-DD HH24:MI:SS')," +
                                         "    @lokasyon) ",
                                                 PgStokGetir.connNpgsql);
                             cmdNpgsql.Parameters.AddWithValue("lokasyon", clsGenel.IsVal(pLokasyon_No));
@@ -802,9 +805,8 @@ namespace ZenleRo.Views
                                         continue;
                                 }
 
-                                // Each field is checked on its own in this branch, so one product
-                                // can collect several notes. BIRIM is compared and copied only in
-                                // this branch.
+                                // Each field is checked on its own, so one product can collect
+                                // several notes. BIRIM is compared and copied only in this branch.
                                 if (item.KOD != veri.KOD)
                                 {
                                     item.INFO += "• Ürün KOD bilgisi değişti." + Environment.NewLine;
@@ -853,6 +855,7 @@ namespace ZenleRo.Views
                             await DisplayAlert(appLanguage.Shared_AppName, $"Hata meydana geldi!!{Environment.NewLine}{ex.Message}", appLanguage.Shared_OK);
                             btnAktar.IsEnabled = true;
                             btnAktar.Text = "Aktarımı Başlat";
+                            return;
                         }
                         break;
                 }

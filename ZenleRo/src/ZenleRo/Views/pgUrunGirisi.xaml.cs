@@ -44,7 +44,8 @@ namespace ZenleRo.Views
             {
                 textId.Text = nStok.ID.ToString() ?? "";
                 textBarkod.Text = nStok.BARKOD ?? "";
-                textBarkod.IsEnabled = true;
+                // The save keeps an existing product's barcode, so it is shown but not editable.
+                textBarkod.IsEnabled = false;
                 textAdi.Text = nStok.ACIKLAMA ?? "";
                 textFiyat.Text = nStok.SFIYAT.ToString() ?? "";
                 textSam.Text = nStok.SAM.ToString() ?? "";

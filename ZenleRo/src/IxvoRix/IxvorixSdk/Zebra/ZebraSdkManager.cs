@@ -75,7 +75,8 @@ namespace IxvoRix.IxvorixSdk.Zebra
 
         public IList<BluetoothDeviceModel> GetDeviceList()
         {
-            return DependencyService.Get<IZebraSdk>().GetDeviceList();
+            // The Android dependency lists the paired devices; IZebraSdk could resolve to this class.
+            return DependencyService.Get<Droid.ZebraSdkDependency>().GetDeviceList();
         }
         /// <summary>
         /// Komutu yazıcıya gönderir

@@ -37,9 +37,10 @@ namespace ZenleRo.Droid.CustomRenderer
             }
 
             // The allowed separator follows the current culture, so a comma culture accepts "12,5"
-            // but not "12.5". Parsing must use the same culture.
-            Control.KeyListener = DigitsKeyListener.GetInstance($"1234567890{ CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator}");
+            // but not "12.5". Parsing must use the same culture. The input type goes first, as
+            // setting it replaces the key listener.
             Control.InputType = Android.Text.InputTypes.ClassNumber | Android.Text.InputTypes.NumberFlagDecimal;
+            Control.KeyListener = DigitsKeyListener.GetInstance($"1234567890{ CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator}");
         }
     }
 }
